@@ -1,0 +1,29 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System;
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.17929")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.jalrovikmita.com/ws/km-wsdl/setting/device_setting")]
+    public class AI_DIAGNOSTIC_SERVICE_SETTING_CAPABILITY_ENTRY
+    {
+        private ON_OFF_TYPE_CAPABILITY_ENTRY modeField;
+        public ON_OFF_TYPE_CAPABILITY_ENTRY mode
+        {
+            get
+            {
+                return this.modeField;
+            }
+            set
+            {
+                this.modeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using System;
+
+namespace Fenvevo.Core.Proxy.Sockets;
+
+internal delegate void HandShakeComplete(Exception error);

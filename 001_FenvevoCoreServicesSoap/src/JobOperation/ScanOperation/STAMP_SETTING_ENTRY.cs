@@ -1,0 +1,161 @@
+namespace Fenvevo.Core.Services.Soap.JobOperation.ScanOperation {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/scan_operation")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class STAMP_SETTING_ENTRY {
+        
+        private ON_OFF_TYPE modeField;
+        
+        private bool modeFieldSpecified;
+        
+        private string stamp_charactersField;
+        
+        private STAMP_POSITION_TYPE stamp_positionField;
+        
+        private bool stamp_positionFieldSpecified;
+        
+        private STAMP_FONT_SETTING_ENTRY font_settingField;
+        
+        private STAMP_ADDITIONAL_MODE_TYPE stamp_additional_modeField;
+        
+        private bool stamp_additional_modeFieldSpecified;
+        
+        private STAMP_ORNAMENTAL_STRING_TYPE ornamental_stringField;
+        
+        private bool ornamental_stringFieldSpecified;
+        
+        private int rotation_angleField;
+        
+        private bool rotation_angleFieldSpecified;
+        
+        /// <remarks/>
+        public ON_OFF_TYPE mode {
+            get {
+                return this.modeField;
+            }
+            set {
+                this.modeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool modeSpecified {
+            get {
+                return this.modeFieldSpecified;
+            }
+            set {
+                this.modeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string stamp_characters {
+            get {
+                return this.stamp_charactersField;
+            }
+            set {
+                this.stamp_charactersField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public STAMP_POSITION_TYPE stamp_position {
+            get {
+                return this.stamp_positionField;
+            }
+            set {
+                this.stamp_positionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stamp_positionSpecified {
+            get {
+                return this.stamp_positionFieldSpecified;
+            }
+            set {
+                this.stamp_positionFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public STAMP_FONT_SETTING_ENTRY font_setting {
+            get {
+                return this.font_settingField;
+            }
+            set {
+                this.font_settingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public STAMP_ADDITIONAL_MODE_TYPE stamp_additional_mode {
+            get {
+                return this.stamp_additional_modeField;
+            }
+            set {
+                this.stamp_additional_modeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stamp_additional_modeSpecified {
+            get {
+                return this.stamp_additional_modeFieldSpecified;
+            }
+            set {
+                this.stamp_additional_modeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public STAMP_ORNAMENTAL_STRING_TYPE ornamental_string {
+            get {
+                return this.ornamental_stringField;
+            }
+            set {
+                this.ornamental_stringField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ornamental_stringSpecified {
+            get {
+                return this.ornamental_stringFieldSpecified;
+            }
+            set {
+                this.ornamental_stringFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int rotation_angle {
+            get {
+                return this.rotation_angleField;
+            }
+            set {
+                this.rotation_angleField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rotation_angleSpecified {
+            get {
+                return this.rotation_angleFieldSpecified;
+            }
+            set {
+                this.rotation_angleFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cydalio.com/ws/km-wsdl/job/stored_data_operation", AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class get_sending_data_capabilityResponse {
+        
+        private RESULT_CODE_TYPE resultField;
+        
+        private BOX_SEND_SETTING_CAPABILITY_ENTRY box_send_settingField;
+        
+        public RESULT_CODE_TYPE result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        public BOX_SEND_SETTING_CAPABILITY_ENTRY box_send_setting {
+            get {
+                return this.box_send_settingField;
+            }
+            set {
+                this.box_send_settingField = value;
+            }
+        }
+    }
+}

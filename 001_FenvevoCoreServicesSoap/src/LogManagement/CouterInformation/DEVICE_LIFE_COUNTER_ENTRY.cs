@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.LogManagement.CouterInformation
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cydalio.com/ws/km-wsdl/log/counter_information")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DEVICE_LIFE_COUNTER_ENTRY {
+        
+        private uint counterField;
+        
+        public uint counter {
+            get {
+                return this.counterField;
+            }
+            set {
+                this.counterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.LogManagement.LogInformation
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.jalrovikmita.com/ws/km-wsdl/log/log_information")]
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum ACCESS_INSPECTION_LOG_LOGIN_RESULT_TYPE
+    {
+        SUCCESS,
+        
+        FAILURE,
+        
+        ACCESS_LOCK,
+        
+        LOGIN_ID_ERROR,
+        
+        PASSWORD_ERROR,
+    }
+}

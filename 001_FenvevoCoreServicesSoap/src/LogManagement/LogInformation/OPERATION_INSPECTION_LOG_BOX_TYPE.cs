@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.LogManagement.LogInformation
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.jalrovikmita.com/ws/km-wsdl/log/log_information")]
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum OPERATION_INSPECTION_LOG_BOX_TYPE
+    {
+        USER_BOX,
+        
+        FAX_BOX,
+        
+        FAX_POLLING_BOX,
+        
+        RECOPY_BOX,
+        
+        IMAGE_COMPOSITION_BOX,
+        
+        JOB_BOX,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace Fenvevo.Core.Services.Soap.LogManagement.LogInformation
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.jalrovikmita.com/ws/km-wsdl/log/log_information")]
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum SECURITY_COMMUNICATION_LOG_TYPE
+    {
+        IP_SEC,
+        
+        SSL,
+    }
+}
