@@ -1,0 +1,36 @@
+using System;
+using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
+using Fenvevo.Core.Services.Soap.DeviceStatusManagement.DeviceStatus;
+using Fenvevo.Core.Services.Soap.LogManagement.CouterInformation;
+
+namespace DeviceReadout
+{
+    /// <summary>
+    /// Reads a device's counters and alerts: DeviceReadout.exe &lt;device URL&gt; &lt;user token&gt;.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            if (args.Length != 2)
+            {
+                Console.Error.WriteLine("usage: DeviceReadout.exe <device URL> <user token>");
+                Environment.Exit(2);
+            }
+            var token = new USERTOKEN_ENTRY { token = args[1] };
+
+            ICounterInformationService counters = new CounterInformationService { Url = args[0] + "/ws/km-wsdl/log/counter_information", UserToken = token };
+            get_counterResponse counter = counters.get_counter(new get_counterRequest { counter_type = COUNTER_TYPE.ALL_COUNTER });
+            Console.WriteLine("counters: " + counter.result);
+            Console.WriteLine("  print total: " + counter.accounting_print_total_counter);
+            if (counter.device_life_counter != null)
+                Console.WriteLine("  device life: " + counter.device_life_counter.counter);
+
+            IDeviceStatusService status = new DeviceStatusService { Url = args[0] + "/ws/km-wsdl/status/device_status", UserToken = token };
+            get_alert_informationResponse alerts = status.get_alert_information(new get_alert_informationRequest());
+            Console.WriteLine("alerts: " + alerts.result);
+            foreach (string alert in alerts.alert ?? new string[0])
+                Console.WriteLine("  " + alert);
+        }
+    }
+}
