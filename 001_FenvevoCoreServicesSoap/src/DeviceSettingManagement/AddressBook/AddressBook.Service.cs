@@ -373,7 +373,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AddressBook
             Fenvevo.Core.Adaptors.Soap.SoapRequest request = new Fenvevo.Core.Adaptors.Soap.SoapRequest(SoapNames.SoapNamespace(), SoapNames.UpdateCertificateInformationRequest(), SoapNames.SoapPrefix(), this.UserToken.token);
 
             request.addParam(SoapNames.SoapNamespace(), SoapNames.SoapPrefix(), SoapNames.IdElement(), update_certificate_informationRequest.id);
-            request.addParam(SoapNames.SoapNamespace(), SoapNames.SoapPrefix(), SoapNames.InformationElement(), update_certificate_informationRequest.information, 0);
+            request.addParam(SoapNames.SoapNamespace(), SoapNames.SoapPrefix(), SoapNames.InformationElement(), update_certificate_informationRequest.information);
 
             return ((update_certificate_informationResponse)(Invoke(request, typeof(update_certificate_informationResponse))));
         }
