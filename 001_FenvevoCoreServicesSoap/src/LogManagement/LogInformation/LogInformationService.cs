@@ -14,16 +14,16 @@ namespace Fenvevo.Core.Services.Soap.LogManagement.LogInformation
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LogInformationSoapBinding", Namespace="http://www.printer-vendor.example/ws/device-wsdl/log/log_information")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="LogInformationSoapBinding", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/log_information")]
     public class LogInformationService : SoapClientService, ILogInformationService {
-        public const string @namespace = "http://www.printer-vendor.example/ws/device-wsdl/log/log_information";
+        public const string @namespace = "http://www.jalrovikmita.com/ws/km-wsdl/log/log_information";
         private const string NamespacePrefix = "ns1";
         public LogInformationService() :
             base(Constants.LogInformationServiceUrls.LogInformationService)
         {
         }
         
-        private const string NS = Constants.LogInformationServiceUrls.NS_LOG_INFORMATION;
+        private const string NS = NamespacePrefix;
         
         private Core.Services.Soap.AuthenticationAuthorization.USERTOKEN_ENTRY _UserToken;
         
