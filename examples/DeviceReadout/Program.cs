@@ -1,4 +1,6 @@
 using System;
+using Fenvevo.Core.Adaptors.Snmp;
+using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
 using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
 using Fenvevo.Core.Services.Soap.DeviceStatusManagement.DeviceStatus;
 using Fenvevo.Core.Services.Soap.LogManagement.CouterInformation;
@@ -6,15 +8,16 @@ using Fenvevo.Core.Services.Soap.LogManagement.CouterInformation;
 namespace DeviceReadout
 {
     /// <summary>
-    /// Reads a device's counters and alerts: DeviceReadout.exe &lt;device URL&gt; &lt;user token&gt;.
+    /// Reads a device's counters and alerts, and the SNMP agent's sysDescr when given:
+    /// DeviceReadout.exe &lt;device URL&gt; &lt;user token&gt; [&lt;agent host:port&gt;].
     /// </summary>
     public static class Program
     {
         public static void Main(string[] args)
         {
-            if (args.Length != 2)
+            if (args.Length < 2)
             {
-                Console.Error.WriteLine("usage: DeviceReadout.exe <device URL> <user token>");
+                Console.Error.WriteLine("usage: DeviceReadout.exe <device URL> <user token> [<agent host:port>]");
                 Environment.Exit(2);
             }
             var token = new USERTOKEN_ENTRY { token = args[1] };
@@ -31,6 +34,12 @@ namespace DeviceReadout
             Console.WriteLine("alerts: " + alerts.result);
             foreach (string alert in alerts.alert ?? new string[0])
                 Console.WriteLine("  " + alert);
+
+            if (args.Length > 2)
+            {
+                SnmpData sys = new SnmpAdaptor().SendGet(new SnmpTarget(new UdpAddress(args[2])), "1.3.6.1.2.1.1.1.0");
+                Console.WriteLine("sysDescr: " + (sys.Response.IsSuccessful ? sys.ToValue(0).ToString() : sys.Response.ErrorMessage));
+            }
         }
     }
 }

@@ -1,0 +1,40 @@
+using System.Collections;
+using Fenvevo.Core.Adaptors;
+using Xunit;
+
+namespace Tests
+{
+    public class LoginParamsTests
+    {
+        [Fact]
+        public void ToHashtableWritesTheFiveKeys()
+        {
+            var login = new LoginParams { CommandCenterPassword = "cc-pass", UserAccessLogin = "user", UserAccessPassword = "user-pass", AuthenticationMode = "LocalAuthentication" };
+
+            Hashtable table = login.ToHashtable();
+
+            Assert.Equal(5, table.Count);
+            Assert.Equal("admin", table[LoginParams.COMMAND_CENTER_LOGIN]);
+            Assert.Equal("cc-pass", table[LoginParams.COMMAND_CENTER_PASSWORD]);
+            Assert.Equal("user", table[LoginParams.DEVICE_USER_LOGIN]);
+            Assert.Equal("user-pass", table[LoginParams.DEVICE_USER_PASSWORD]);
+            Assert.Equal("LocalAuthentication", table[LoginParams.AUTHENTICATION_MODE]);
+            Assert.True(login.IsLocalAuthentication);
+            Assert.False(new LoginParams { AuthenticationMode = "localauthentication" }.IsLocalAuthentication);
+        }
+
+        [Fact]
+        public void AccountingCredentialsFollowTheDeviceUserFlag()
+        {
+            var login = new LoginParams { UserAccessLogin = "user", UserAccessPassword = "user-pass", UserAccessLoginForAccounting = "acc", UserAccessPasswordForAccounting = "acc-pass" };
+            Assert.Equal("acc", login.UserAccessLoginForAccounting);
+
+            login.IsUseDeviceUserInformation = true;
+            Assert.Equal("user", login.UserAccessLoginForAccounting);
+            Assert.Equal("user-pass", login.UserAccessPasswordForAccounting);
+
+            login.IsUseDeviceUserInformation = false;
+            Assert.Equal("acc-pass", login.UserAccessPasswordForAccounting);
+        }
+    }
+}
