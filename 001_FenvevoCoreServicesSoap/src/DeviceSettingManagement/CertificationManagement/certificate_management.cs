@@ -144,6 +144,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.CertificationManage
         }
     }
 
+    [System.Web.Services.WebServiceBindingAttribute(Name="CertificateManagementSoapBinding", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/certificate_management")]
     public class CertificateManagementServiceAdvance : SoapClientService
     {
 

@@ -1,5 +1,6 @@
 using Fenvevo.Core.Adaptors.Soap;
 using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
+using Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

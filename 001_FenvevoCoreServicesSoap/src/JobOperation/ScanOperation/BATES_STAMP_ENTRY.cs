@@ -1,10 +1,10 @@
-namespace Fenvevo.Core.Services.Soap.JobOperation.ScanOperation {
+namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation {
     using System.Xml.Serialization;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/scan_operation")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class BATES_STAMP_ENTRY {

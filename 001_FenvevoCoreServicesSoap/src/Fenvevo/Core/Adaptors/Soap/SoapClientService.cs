@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml;
@@ -29,6 +33,11 @@ namespace Fenvevo.Core.Adaptors.Soap
         /// </summary>
         public int Timeout { get; set; } = 100000;
 
+        /// <summary>
+        /// The parts of the last multipart answer (a file the device sends along), by Content-ID.
+        /// </summary>
+        protected Dictionary<string, byte[]> MessageParts { get; } = new Dictionary<string, byte[]>();
+
         protected object Invoke(SoapRequest request, Type responseType)
         {
             string ns = ((WebServiceBindingAttribute)Attribute.GetCustomAttribute(GetType(), typeof(WebServiceBindingAttribute))).Namespace;
@@ -45,10 +54,11 @@ namespace Fenvevo.Core.Adaptors.Soap
                 message.Save(stream);
 
             var reply = new XmlDocument();
+            MessageParts.Clear();
             try
             {
                 using (var response = http.GetResponse())
-                    reply.Load(response.GetResponseStream());
+                    reply.Load(ReadSoapPart(response));
             }
             catch (WebException e) when (e.Response != null)
             {
@@ -66,6 +76,33 @@ namespace Fenvevo.Core.Adaptors.Soap
 
             var serializer = new XmlSerializer(responseType, new XmlRootAttribute(answer.LocalName) { Namespace = answer.NamespaceURI });
             return serializer.Deserialize(new XmlNodeReader(answer));
+        }
+
+        /// <summary>
+        /// The answer's SOAP envelope; a multipart answer's parts go to MessageParts.
+        /// </summary>
+        private Stream ReadSoapPart(WebResponse response)
+        {
+            var boundary = Regex.Match(response.ContentType ?? "", "^multipart/.*boundary=\"?([^\";]+)", RegexOptions.IgnoreCase);
+            if (!boundary.Success)
+                return response.GetResponseStream();
+            var body = new MemoryStream();
+            response.GetResponseStream().CopyTo(body);
+            Encoding bytes = Encoding.GetEncoding(28591); // one char per byte, so binary parts pass unchanged
+            foreach (string part in bytes.GetString(body.ToArray()).Split(new[] { "--" + boundary.Groups[1].Value }, StringSplitOptions.None).Skip(1))
+            {
+                int start = part.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+                if (start < 0)
+                    continue;
+                string headers = part.Substring(0, start), content = part.Substring(start + 4);
+                if (content.EndsWith("\r\n", StringComparison.Ordinal))
+                    content = content.Substring(0, content.Length - 2);
+                string key = MessageParts.ContainsKey(UnityModule.GetSoapMessagePartKey())
+                    ? Regex.Match(headers, "Content-ID:\\s*<?([^>\r\n]*)", RegexOptions.IgnoreCase).Groups[1].Value
+                    : UnityModule.GetSoapMessagePartKey();
+                MessageParts[key] = bytes.GetBytes(content);
+            }
+            return new MemoryStream(MessageParts[UnityModule.GetSoapMessagePartKey()]);
         }
     }
 }
