@@ -39,6 +39,12 @@ namespace Tests
             File.WriteAllText(Path.Combine(folder, service, operation + ".xml"), body);
         }
 
+        /// <summary>Sends a file along with the operation's answer, as a part of a multipart answer.</summary>
+        public void Attach(string service, string operation, byte[] file)
+        {
+            File.WriteAllBytes(Path.Combine(folder, service, operation + ".bin"), file);
+        }
+
         /// <summary>The operation element of the last request the device got for that operation.</summary>
         public XmlElement Request(string service, string operation)
         {

@@ -39,7 +39,8 @@ namespace Tests
                 }
                 Answer(device, "start_sending_data", "<job_id>41</job_id>");
                 Answer(device, "start_printing_data", "<job_id>42</job_id>");
-                Answer(device, "start_downloading_data", "<data><data_size>3</data_size><file_name>scan.pdf</file_name><binary_data>AQID</binary_data><file_type>PDF</file_type></data>");
+                Answer(device, "start_downloading_data", "<data><data_size>3</data_size><file_name>scan.pdf</file_name><binary_data href='cid:start_downloading_data'/><file_type>PDF</file_type></data>");
+                device.Attach("stored_data_operation", "start_downloading_data", new byte[] { 1, 2, 255, 13, 10 });
                 Answer(device, "get_sending_data_capability",
                     "<box_send_setting><use_file_setting><original_image><on_off>OFF</on_off><on_off>ON</on_off><read_write>READ_WRITE</read_write></original_image></use_file_setting></box_send_setting>");
                 var service = Service(device);
@@ -75,7 +76,7 @@ namespace Tests
                 Assert.Equal("PDF", Sent(device, "prepare_downloading_data", "type"));
                 foreach (var operation in new[] { "start_sending_data", "start_printing_data", "start_downloading_data", "cancel_sending_data", "cancel_printing_data", "cancel_downloading_data" })
                     Assert.Equal("7", Sent(device, operation, "operation_id"));
-                Assert.Equal(new byte[] { 1, 2, 3 }, file.binary_data.Value);
+                Assert.Equal(new byte[] { 1, 2, 255, 13, 10 }, file.binary_data.Value);
                 Assert.Equal("scan.pdf", file.file_name);
                 Assert.Equal(FILE_TYPE.PDF, file.file_type);
                 Assert.Equal(new[] { ON_OFF_TYPE.OFF, ON_OFF_TYPE.ON }, capability.on_off);

@@ -2,7 +2,8 @@
 // It serves SOAP 1.1 over HTTP on 127.0.0.1 and answers each operation from a folder of device
 // state files, <state>/<service>/<operation>.xml, each holding the response element that goes in
 // the SOAP body; <service> is the last segment of the request's URL path. An operation with no
-// file gets a SOAP Fault. Each request is written to <state>/<service>/requests/<operation>.xml.
+// file gets a SOAP Fault. Where <operation>.bin stands beside it, the answer is multipart/related:
+// the envelope, then that file as a part with Content-ID <operation>. Each request is written to <state>/<service>/requests/<operation>.xml.
 using System;
 using System.IO;
 using System.Linq;
@@ -67,9 +68,19 @@ namespace DeviceSoapStandIn
             request.Save(Path.Combine(service, "requests", operation + ".xml"));
 
             string answer = Path.Combine(service, operation + ".xml");
-            if (File.Exists(answer))
-                Reply(context, 200, "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope + "\"><SOAP-ENV:Body>"
-                    + File.ReadAllText(answer) + "</SOAP-ENV:Body></SOAP-ENV:Envelope>");
+            string file = Path.Combine(service, operation + ".bin");
+            string envelope = "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope + "\"><SOAP-ENV:Body>";
+            if (File.Exists(answer) && File.Exists(file))
+            {
+                // Latin-1 keeps one char per byte, so the file's bytes pass unchanged.
+                Encoding bytes = Encoding.GetEncoding(28591);
+                string part = "\r\n--part\r\nContent-Type: ";
+                Reply(context, 200, part + "text/xml\r\n\r\n" + envelope + File.ReadAllText(answer) + "</SOAP-ENV:Body></SOAP-ENV:Envelope>"
+                    + part + "application/octet-stream\r\nContent-ID: <" + operation + ">\r\n\r\n" + bytes.GetString(File.ReadAllBytes(file)) + "\r\n--part--\r\n",
+                    "multipart/related; boundary=part", bytes);
+            }
+            else if (File.Exists(answer))
+                Reply(context, 200, envelope + File.ReadAllText(answer) + "</SOAP-ENV:Body></SOAP-ENV:Envelope>");
             else
                 Reply(context, 500, Fault("SOAP-ENV:Client", "no such operation: " + operation));
         }
@@ -80,11 +91,11 @@ namespace DeviceSoapStandIn
                 + "</faultcode><faultstring>" + System.Security.SecurityElement.Escape(text) + "</faultstring></SOAP-ENV:Fault></SOAP-ENV:Body></SOAP-ENV:Envelope>";
         }
 
-        private static void Reply(HttpListenerContext context, int status, string xml)
+        private static void Reply(HttpListenerContext context, int status, string xml, string type = "text/xml; charset=utf-8", Encoding encoding = null)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(xml);
+            byte[] bytes = (encoding ?? Encoding.UTF8).GetBytes(xml);
             context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentType = type;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
         }
