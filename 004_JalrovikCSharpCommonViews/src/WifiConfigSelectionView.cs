@@ -1,7 +1,7 @@
 using HelperClasses;
 using System.Windows;
 using System.Windows.Controls;
-using WifiSetupToolViewModels;
+using Jalrovik.CSharp.Common.ViewModels;
 
 namespace Jalrovik.CSharp.Common.Views
 {

@@ -1,0 +1,9 @@
+namespace Jalrovik.CSharp.Common.ViewModels
+{
+    public interface IPageViewModel
+    {
+        string Name { get; }
+
+        void Reinitialize();
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Linq;
+using Fenvevo.Device.Applications.AddDeviceWizard;
+using Jalrovik.CSharp.Common.Helpers;
+using Jalrovik.CSharp.Common.Models;
+using static Jalrovik.CSharp.Common.Helpers.MessageDialog;
+
+namespace Jalrovik.CSharp.Common.ViewModels
+{
+    /// <summary>
+    /// Custom search of IPv4 address ranges; they are searched in the order of their start addresses.
+    /// </summary>
+    public class SpecifiedAddressRangeViewModel : PageViewModel
+    {
+        private readonly MainDiscoveryWindowViewModel mainVM;
+
+        public SpecifiedAddressRangeViewModel(MainDiscoveryWindowViewModel mainVM) : base(mainVM) { this.mainVM = mainVM; }
+
+        public override string Name { get { return "Specified Address Range Dialog"; } }
+
+        public ObservableCollection<NetworkSegment> Segments { get; } = new ObservableCollection<NetworkSegment>();
+
+        public override void NextPage()
+        {
+            NetworkSegment[] segments = Segments.ToArray();
+            if (segments.Length == 0 || segments.Any(s => IPRange.Parse(s.StartIP, s.EndIP) == null))
+            {
+                ShowError(HelperClasses.Properties.Resources.ERR_INVALIDADDRESS);
+                return;
+            }
+            Sort sort = new Sort(ListSortDirection.Ascending);
+            sort.SetIsNetworkSegment(true);
+            Array.Sort(segments, sort);
+            mainVM.WifiWindow.Parameters.Ranges = segments.Select(s => IPRange.Parse(s.StartIP, s.EndIP)).ToList();
+            mainVM.ChangeViewModel(new CommunicationSettingsViewModel(mainVM));
+        }
+    }
+}
