@@ -25,15 +25,17 @@ namespace Jalrovik.CSharp.Common.ViewModels
         public override void NextPage()
         {
             NetworkSegment[] segments = Segments.ToArray();
-            if (segments.Length == 0 || segments.Any(s => IPRange.Parse(s.StartIP, s.EndIP) == null))
+            IPRange[] ranges = segments.Select(s => IPRange.Parse(s.StartIP, s.EndIP)).ToArray();
+            if (ranges.Length == 0 || ranges.Contains(null))
             {
                 ShowError(HelperClasses.Properties.Resources.ERR_INVALIDADDRESS);
                 return;
             }
             Sort sort = new Sort(ListSortDirection.Ascending);
             sort.SetIsNetworkSegment(true);
-            Array.Sort(segments, sort);
-            mainVM.WifiWindow.Parameters.Ranges = segments.Select(s => IPRange.Parse(s.StartIP, s.EndIP)).ToList();
+            // The ranges follow their segments into start-address order.
+            Array.Sort(segments, ranges, sort);
+            mainVM.WifiWindow.Parameters.Ranges = ranges.ToList();
             mainVM.ChangeViewModel(new CommunicationSettingsViewModel(mainVM));
         }
     }

@@ -77,8 +77,8 @@ namespace Fenvevo.Device.Applications.AddDeviceWizard
                     {
                         if (unicast.Address.AddressFamily != AddressFamily.InterNetwork || unicast.IPv4Mask == null) continue;
                         long mask = IPRange.ToNumber(unicast.IPv4Mask.ToString()), network = IPRange.ToNumber(unicast.Address.ToString()) & mask;
-                        IPRange range = IPRange.Parse(IPRange.ToAddress(network + 1), IPRange.ToAddress((network | ~mask & 0xFFFFFFFF) - 1));
-                        if (range != null) hosts.AddRange(range.Addresses());
+                        for (long n = network + 1, broadcast = network | ~mask & 0xFFFFFFFF; n < broadcast; n++)
+                            hosts.Add(IPRange.ToAddress(n));
                     }
                 }
             }
