@@ -1,3 +1,4 @@
+using System.Linq;
 using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
 using Fenvevo.Core.Services.Soap.DeviceSettingManagement.DocumentBoxInformation;
 using Xunit;
@@ -32,6 +33,7 @@ namespace Tests
                     + "<information><name>doc1</name><page_count>4</page_count><size>2048</size><receive_type>I_FAX</receive_type></information>"));
                 device.Answer("box_information", "add_box", Answer("add_box", ok));
                 device.Answer("box_information", "delete_box", Answer("delete_box", ok));
+                device.Answer("box_information", "combine_document", Answer("combine_document", ok));
                 IBoxInformationService service = new BoxInformationService();
                 service.Url = device.Url("setting/box_information");
                 service.UserToken = new USERTOKEN_ENTRY { token = "t-6" };
@@ -45,6 +47,7 @@ namespace Tests
                 BOX_DOCUMENT_INFORMATION_ENTRY doc = service.search_document_by_name(new search_document_by_nameRequest { identification_information = box, name = "doc1" }).information[0];
                 add_boxResponse added = service.add_box(new add_boxRequest { type = BOX_TYPE.USER_BOX, information = new BOX_INFORMATION_ENTRY { number = 3, name = "New", owner = "bob" } });
                 delete_boxResponse deleted = service.delete_box(new[] { new BOX_IDENTIFICATION_INFORMATION_ENTRY { type = BOX_TYPE.USER_BOX, number = 3 } });
+                combine_documentResponse combined = service.combine_document(new combine_documentRequest { identification_information = box, source_document_name = new[] { "scan-0001", "fax-0002" }, target_document_name = "all" });
 
                 Assert.Equal(30u, setting.auto_delete_time);
                 Assert.True(setting.delete_after_print);
@@ -69,6 +72,9 @@ namespace Tests
                 Assert.Equal(RESULT_CODE_TYPE.SUCCESS, added.result);
                 Assert.Equal("3", device.Request("box_information", "delete_box")["number", Ns].InnerText);
                 Assert.Equal(RESULT_CODE_TYPE.SUCCESS, deleted.result);
+                var combine = device.Request("box_information", "combine_document");
+                Assert.Equal(new[] { "scan-0001", "fax-0002" }, combine.GetElementsByTagName("source_document_name", Ns).Cast<System.Xml.XmlNode>().Select(n => n.InnerText));
+                Assert.Equal(RESULT_CODE_TYPE.SUCCESS, combined.result);
                 Assert.Equal("t-6", add.OwnerDocument.GetElementsByTagName("token", "*")[0].InnerText);
             }
         }

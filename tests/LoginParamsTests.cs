@@ -7,7 +7,7 @@ namespace Tests
     public class LoginParamsTests
     {
         [Fact]
-        public void ToHashtableWritesTheFiveKeys()
+        public void ToHashtableWritesTheFiveKeysThatTheTableConstructorReads()
         {
             var login = new LoginParams { CommandCenterPassword = "cc-pass", UserAccessLogin = "user", UserAccessPassword = "user-pass", AuthenticationMode = "LocalAuthentication" };
 
@@ -21,6 +21,16 @@ namespace Tests
             Assert.Equal("LocalAuthentication", table[LoginParams.AUTHENTICATION_MODE]);
             Assert.True(login.IsLocalAuthentication);
             Assert.False(new LoginParams { AuthenticationMode = "localauthentication" }.IsLocalAuthentication);
+
+            var copy = new LoginParams(table);
+            Assert.Equal("admin", copy.CommandCenterLogin);
+            Assert.Equal("cc-pass", copy.CommandCenterPassword);
+            Assert.Equal("user", copy.UserAccessLogin);
+            Assert.Equal("user-pass", copy.UserAccessPassword);
+            Assert.True(copy.IsLocalAuthentication);
+
+            table.Remove(LoginParams.AUTHENTICATION_MODE);
+            Assert.Equal("DeviceSetting", new LoginParams(table).AuthenticationMode);
         }
 
         [Fact]

@@ -19,8 +19,7 @@ namespace Fenvevo.Core.Adaptors
 
 
 		/// <summary>
-		/// Defaults apply until set; the Hashtable constructor ignores its argument, so it yields
-		/// the same defaults.
+		/// Defaults apply until set, and where the Hashtable constructor's table lacks the key.
 		/// </summary>
 		private string commandCenterLogin		= "admin";
 		private string commandCenterPassword	= string.Empty;
@@ -47,6 +46,11 @@ namespace Fenvevo.Core.Adaptors
 
 		/*ハッシュコードで生成できるように、hashtableの引数が付いたコンストラクタも用意*/
 		public LoginParams(Hashtable targetinfo){
+			commandCenterLogin		= (string)targetinfo[COMMAND_CENTER_LOGIN] ?? commandCenterLogin;
+			commandCenterPassword	= (string)targetinfo[COMMAND_CENTER_PASSWORD] ?? commandCenterPassword;
+			userAccessLogin			= (string)targetinfo[DEVICE_USER_LOGIN] ?? userAccessLogin;
+			userAccessPassword		= (string)targetinfo[DEVICE_USER_PASSWORD] ?? userAccessPassword;
+			authenticationMode		= (string)targetinfo[AUTHENTICATION_MODE] ?? authenticationMode;
 		}
 		
 		public string CommandCenterLogin{

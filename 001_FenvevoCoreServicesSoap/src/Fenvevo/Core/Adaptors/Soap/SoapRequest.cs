@@ -32,9 +32,14 @@ namespace Fenvevo.Core.Adaptors.Soap
 
         public bool NeedDecryption { get; private set; }
 
+        /// <summary>An array (but a byte[], which goes as base64) gives one element of that name per item.</summary>
         public void addParam(string @namespace, string prefix, string name, object value)
         {
-            parameters.Add(new KeyValuePair<string, object>(name, value));
+            if (value is System.Array items && !(value is byte[]))
+                foreach (object item in items)
+                    parameters.Add(new KeyValuePair<string, object>(name, item));
+            else
+                parameters.Add(new KeyValuePair<string, object>(name, value));
         }
 
         /// <summary>
