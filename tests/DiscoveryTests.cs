@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using Fenvevo.Device.Applications.AddDeviceWizard;
 using Xunit;
 
@@ -32,6 +33,24 @@ namespace Tests
                 AuthenticationEnabled = true, AuthenticationMethod = AuthenticationType.AuthenticationTypeSha,
                 EncryptionEnabled = true, EncryptionMode = EncryptionType.EncryptionTypeAes
             }));
+        }
+
+        [Fact]
+        public void SilentAddressesAreWaitedForTogether()
+        {
+            var silent = new List<string> { "127.0.0.2:" + agent.Port };
+            var parameters = new DiscoveryParameters { ReadCommunity = "public", SnmpTimeout = 1000, Mode = DiscoveryMode.DiscoveryModeSpecifiedAddress, Addresses = silent };
+            Stopwatch one = Stopwatch.StartNew();
+            Assert.Empty(new DeviceDiscovery().Run(parameters));
+            one.Stop();
+
+            silent.AddRange(new[] { "127.0.0.3:" + agent.Port, "127.0.0.1:" + agent.Port, "127.0.0.4:" + agent.Port, "127.0.0.5:" + agent.Port });
+            Stopwatch all = Stopwatch.StartNew();
+            List<string> found = new DeviceDiscovery().Run(parameters);
+            all.Stop();
+
+            Assert.Equal(new[] { "127.0.0.1" }, found);
+            Assert.True(all.Elapsed.Ticks < 2 * one.Elapsed.Ticks, all.Elapsed + " for five addresses, " + one.Elapsed + " for one");
         }
 
         [Fact]

@@ -69,6 +69,25 @@ namespace Tests
             Assert.Equal("Fenvevo stand-in device", data.ToValue(0).ToString());
         }
 
+        [Fact]
+        public void EachV3RequestUsesItsOwnPassPhrase()
+        {
+            SnmpTarget target = agent.Target();
+            target.Protocol = ProtocolVersion.VERSION_3;
+            target.Level = SecLevel.AuthPriv;
+            target.User = "tester";
+            target.AuthProtocol = "SHA";
+            target.PrivProtocol = "AES";
+
+            target.Password = "mistyped-pass";
+            Assert.False(adaptor.SendGet(target, SysDescr).Response.IsSuccessful);
+            target.Password = "tester-pass";
+            SnmpData corrected = adaptor.SendGet(target, SysDescr);
+            Assert.True(corrected.Response.IsSuccessful, corrected.Response.ErrorMessage);
+            target.Password = "mistyped-pass";
+            Assert.False(adaptor.SendGet(target, SysDescr).Response.IsSuccessful);
+        }
+
         private class Recorder : ISnmpListener
         {
             public readonly ManualResetEvent Done = new ManualResetEvent(false);

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Threading;
 using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
@@ -19,20 +20,46 @@ namespace Fenvevo.Device.Applications.AddDeviceWizard
         private readonly ISnmpAdaptor adaptor = new SnmpAdaptor();
 
         /// <summary>
-        /// One request after the other: the SNMP adaptor sends one at a time, so each silent address costs
-        /// the timeout times (retries + 1).
+        /// Sends to every host before it waits: the requests wait for their answers together, so a run takes about
+        /// the timeout times (retries + 1), however many addresses are silent.
         /// </summary>
         public List<string> Run(DiscoveryParameters parameters)
         {
-            List<string> found = new List<string>();
+            Answers answers = new Answers();
+            int sent = 0;
             foreach (string host in Hosts(parameters))
+                if (adaptor.SendGet(Target(parameters, host), SysObjectIdOid, answers) > 0) sent++;
+            answers.WaitForClosed(sent);
+            adaptor.StopAsyncSessions();
+            return answers.Found;
+        }
+
+        /// <summary>Keeps each answering address once, and counts the closed requests.</summary>
+        private class Answers : ISnmpListener
+        {
+            public readonly List<string> Found = new List<string>();
+            private int closed;
+
+            public void onSNMPResponse(SnmpData data)
             {
-                SnmpData data = adaptor.SendGet(Target(parameters, host), SysObjectIdOid);
-                if (data == null || !data.Response.IsSuccessful) continue;
-                string ip = data.Response.RemoteAddress != null ? data.Response.RemoteAddress.Address.ToString() : host;
-                if (!found.Contains(ip)) found.Add(ip);
+                if (!data.Response.IsSuccessful) return;
+                string ip = data.RemoteAddress.ToString();
+                lock (this) if (!Found.Contains(ip)) Found.Add(ip);
             }
-            return found;
+
+            public void onClose(int reqid)
+            {
+                lock (this)
+                {
+                    closed++;
+                    Monitor.PulseAll(this);
+                }
+            }
+
+            public void WaitForClosed(int count)
+            {
+                lock (this) while (closed < count) Monitor.Wait(this);
+            }
         }
 
         /// <summary>

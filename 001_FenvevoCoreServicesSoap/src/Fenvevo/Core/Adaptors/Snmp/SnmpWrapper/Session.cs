@@ -7,7 +7,8 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 {
     /// <summary>
     /// A net-snmp session to one agent ("host:port" or "udp6:[host]:port"); v1 with a community, or v3 USM.
-    /// Debian builds the library without NETSNMP_REENTRANT, so all its calls take one lock.
+    /// Debian builds the library without NETSNMP_REENTRANT, so all its calls take one lock; the wait for an
+    /// answer is on the session's own socket, outside the lock, so that requests to several agents overlap.
     /// </summary>
     public class Session
     {
@@ -17,6 +18,8 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         private readonly int retries, timeout;
         private readonly HashSet<int> listening = new HashSet<int>();
         private IntPtr handle;
+        /// <summary>This session's v3 user, with the keys of its own pass phrases (see UseOwnUser).</summary>
+        private IntPtr user;
 
         /// <param name="timeout">milliseconds per try</param>
         public Session(string address, string community, ProtocolVersion version, int retries, int timeout)
@@ -64,9 +67,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                     NetSnmp.snmp_sess_init(session);
                     if (NetSnmp.snmp_parse_args(argv.Length, argv, session, "", IntPtr.Zero) < 0)
                         throw new ArgumentException("SNMP session settings refused for " + address);
+                    // The v3 engine ID is asked by Send, without waiting inside the lock as the library's own probe does.
+                    NetSnmp.DontProbe(session);
                     handle = NetSnmp.snmp_sess_open(session);
                     if (handle == IntPtr.Zero)
                         throw new InvalidOperationException("SNMP session to " + address + " not opened");
+                    NetSnmp.DontProbe(NetSnmp.snmp_sess_session(handle));
                     return true;
                 }
                 finally
@@ -82,6 +88,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
             lock (listening) listening.Clear();
             lock (gate)
             {
+                if (user != IntPtr.Zero)
+                {
+                    if (NetSnmp.User(NetSnmp.snmp_sess_session(handle)) == user) NetSnmp.usm_remove_user(user);
+                    NetSnmp.FreeUser(user);
+                    user = IntPtr.Zero;
+                }
                 if (handle != IntPtr.Zero) NetSnmp.snmp_sess_close(handle);
                 handle = IntPtr.Zero;
             }
@@ -100,9 +112,20 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 
         internal Response Send(Message msg)
         {
-            lock (gate)
+            if (version == ProtocolVersion.VERSION_3)
             {
-                if (handle == IntPtr.Zero) return new Response(-1, "Session is closed") { Status = OperationStatus.Error };
+                bool known;
+                lock (gate) known = handle != IntPtr.Zero && NetSnmp.EngineKnown(NetSnmp.snmp_sess_session(handle));
+                if (!known)
+                {
+                    // The agent's report to a nameless, unauthenticated request gives the library its engine ID.
+                    Response probe = Exchange(NetSnmp.ProbePdu);
+                    lock (gate)
+                        if (handle == IntPtr.Zero || !NetSnmp.EngineKnown(NetSnmp.snmp_sess_session(handle))) return probe;
+                }
+            }
+            return Exchange(() =>
+            {
                 var names = new List<ulong[]>();
                 foreach (string oid in msg.OIDs ?? new string[0]) names.Add(NetSnmp.ParseOid(oid));
                 foreach (Variable v in msg.Variables) names.Add(NetSnmp.ParseOid(v.Oid));
@@ -117,17 +140,87 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                     NetSnmp.snmp_pdu_add_variable(pdu, names[n], (UIntPtr)names[n].Length, (byte)v.Type, data, (UIntPtr)data.Length);
                     n++;
                 }
-                // The library owns the request PDU from here; the answer is ours to free.
-                int status = NetSnmp.snmp_sess_synch_response(handle, pdu, out IntPtr answer);
-                try
+                return pdu;
+            });
+        }
+
+        /// <summary>
+        /// Sends the PDU that build makes (under the lock), then waits on the session's socket outside the lock
+        /// until the library's callback has the answer, the time-out, or the error; the library resends on its own.
+        /// </summary>
+        private Response Exchange(Func<IntPtr> build)
+        {
+            var reply = new NetSnmp.Reply();
+            GCHandle magic = GCHandle.Alloc(reply);
+            // A netsnmp_large_fd_set, which grows past FD_SETSIZE for a socket numbered higher.
+            IntPtr fds = Marshal.AllocHGlobal(NetSnmp.LargeFdSetSize);
+            NetSnmp.netsnmp_large_fd_set_init(fds, 1024);
+            try
+            {
+                lock (gate)
                 {
-                    return NetSnmp.ReadResponse(handle, status, answer);
+                    if (handle == IntPtr.Zero) return Closed();
+                    reply.Handle = handle;
+                    UseOwnUser();
+                    IntPtr pdu = build();
+                    // The library owns the request PDU once it is sent; the answer is read in the callback and freed by the library.
+                    if (NetSnmp.snmp_sess_async_send(handle, pdu, NetSnmp.Answered, GCHandle.ToIntPtr(magic)) == 0)
+                    {
+                        NetSnmp.snmp_free_pdu(pdu);
+                        return NetSnmp.ReadResponse(handle, 1, IntPtr.Zero);
+                    }
                 }
-                finally
+                while (reply.Response == null)
                 {
-                    if (answer != IntPtr.Zero) NetSnmp.snmp_free_pdu(answer);
+                    int count = 0, block = 0;
+                    var wait = new NetSnmp.TimeVal();
+                    NetSnmp.netsnmp_large_fd_set_cleanup(fds);
+                    NetSnmp.netsnmp_large_fd_set_init(fds, 1024);
+                    lock (gate)
+                    {
+                        if (handle == IntPtr.Zero) return Closed();
+                        NetSnmp.snmp_sess_select_info2(handle, ref count, fds, ref wait, ref block);
+                    }
+                    int ready = NetSnmp.netsnmp_large_fd_set_select(count, fds, IntPtr.Zero, IntPtr.Zero, ref wait);
+                    lock (gate)
+                    {
+                        if (handle == IntPtr.Zero) return Closed();
+                        UseOwnUser();
+                        if (ready > 0) NetSnmp.snmp_sess_read2(handle, fds);
+                        else NetSnmp.snmp_sess_timeout(handle);
+                    }
                 }
+                return reply.Response;
             }
+            finally
+            {
+                magic.Free();
+                NetSnmp.netsnmp_large_fd_set_cleanup(fds);
+                Marshal.FreeHGlobal(fds);
+            }
+        }
+
+        private static Response Closed()
+        {
+            return new Response(-1, "Session is closed") { Status = OperationStatus.Error };
+        }
+
+        /// <summary>
+        /// net-snmp keeps one USM user per name and engine for the whole process, with the keys of the first pass
+        /// phrases it saw. Before each of its calls a v3 session puts its own user there: made from its own pass
+        /// phrases once the engine is known, and set aside (not freed) while another session's user stands in the list.
+        /// </summary>
+        private void UseOwnUser()
+        {
+            IntPtr session = NetSnmp.snmp_sess_session(handle);
+            if (version != ProtocolVersion.VERSION_3 || string.IsNullOrEmpty(UserName) || !NetSnmp.EngineKnown(session)) return;
+            IntPtr current = NetSnmp.User(session);
+            if (current != IntPtr.Zero && current == user) return;
+            if (current != IntPtr.Zero) NetSnmp.usm_remove_user(current);
+            if (user != IntPtr.Zero)
+                NetSnmp.usm_add_user(user);
+            else if (NetSnmp.usm_create_user_from_session(session) == 0)
+                user = NetSnmp.User(session);
         }
     }
 }

@@ -31,7 +31,8 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         {
             int reqid = Interlocked.Increment(ref lastRequestId);
             session.Listen(reqid);
-            ThreadPool.QueueUserWorkItem(_ =>
+            // A thread of its own, as each request waits on its socket until its answer or time-out.
+            new Thread(() =>
             {
                 Response response;
                 try
@@ -45,7 +46,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                 if (session.StopListening(reqid))
                     listener.OnAsyncResponse(response);
                 listener.OnClose(reqid);
-            });
+            }) { IsBackground = true }.Start();
             return reqid;
         }
     }
@@ -56,15 +57,54 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     internal static class NetSnmp
     {
         private const string Lib = "libnetsnmp.so.40";
-        internal const int SessionSize = 488;
-        private const int PduErrstat = 48, PduTransportData = 104, PduTransportDataLength = 112, PduVariables = 136;
+        internal const int SessionSize = 488, LargeFdSetSize = 144;
+        private const int SessionFlags = 24, SessionEngineId = 200, SessionEngineIdLength = 208, SessionName = 216;
+        private const int PduVersion = 0, PduCommand = 8, PduErrstat = 48, PduSecurityModel = 80, PduSecurityLevel = 84, PduSecurityName = 248;
+        private const int PduTransportData = 104, PduTransportDataLength = 112, PduVariables = 136;
         private const int VarName = 8, VarNameLength = 16, VarType = 24, VarVal = 32, VarValLen = 40;
+        private const int UserNext = 192, UserPrev = 200;
+        private const long DontProbeFlag = 0x100;
+        private const int Received = 1, TimedOut = 2, Connect = 4, Resend = 6, Report = 0xA8, NotInTimeWindow = -36, TimeoutError = -24;
+
+        /// <summary>What a request's callback found; Handle is the session's, for its error text.</summary>
+        internal class Reply
+        {
+            public IntPtr Handle;
+            public Response Response;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        internal struct TimeVal
+        {
+            public long Seconds, Microseconds;
+        }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate int Callback(int operation, IntPtr session, int reqid, IntPtr pdu, IntPtr magic);
+
+        /// <summary>Kept here so that the library's pointer to it stays valid.</summary>
+        internal static readonly Callback Answered = OnAnswer;
 
         [DllImport(Lib)] internal static extern void snmp_sess_init(IntPtr session);
         [DllImport(Lib)] internal static extern int snmp_parse_args(int argc, IntPtr[] argv, IntPtr session, string localOpts, IntPtr proc);
         [DllImport(Lib)] internal static extern IntPtr snmp_sess_open(IntPtr session);
         [DllImport(Lib)] internal static extern int snmp_sess_close(IntPtr sessp);
-        [DllImport(Lib)] internal static extern int snmp_sess_synch_response(IntPtr sessp, IntPtr pdu, out IntPtr response);
+        [DllImport(Lib)] internal static extern IntPtr snmp_sess_session(IntPtr sessp);
+        [DllImport(Lib)] internal static extern int snmp_sess_async_send(IntPtr sessp, IntPtr pdu, Callback callback, IntPtr magic);
+        [DllImport(Lib)] internal static extern int snmp_sess_select_info2(IntPtr sessp, ref int numfds, IntPtr fdset, ref TimeVal timeout, ref int block);
+        [DllImport(Lib)] internal static extern int snmp_sess_read2(IntPtr sessp, IntPtr fdset);
+        [DllImport(Lib)] internal static extern void netsnmp_large_fd_set_init(IntPtr fdset, int setsize);
+        [DllImport(Lib)] internal static extern int netsnmp_large_fd_set_select(int numfds, IntPtr readfds, IntPtr writefds, IntPtr exceptfds, ref TimeVal timeout);
+        [DllImport(Lib)] internal static extern void netsnmp_large_fd_set_cleanup(IntPtr fdset);
+        [DllImport(Lib)] internal static extern void snmp_sess_timeout(IntPtr sessp);
+        [DllImport(Lib)] private static extern IntPtr snmp_api_errstring(int error);
+        [DllImport(Lib)] private static extern int snmpv3_get_report_type(IntPtr pdu);
+        [DllImport(Lib)] private static extern IntPtr usm_get_user(IntPtr engineId, UIntPtr engineIdLength, IntPtr name);
+        [DllImport(Lib)] internal static extern IntPtr usm_add_user(IntPtr user);
+        [DllImport(Lib)] internal static extern IntPtr usm_remove_user(IntPtr user);
+        [DllImport(Lib)] private static extern IntPtr usm_free_user(IntPtr user);
+        [DllImport(Lib)] internal static extern int usm_create_user_from_session(IntPtr session);
+        [DllImport("libc")] private static extern IntPtr strdup(string text);
         [DllImport(Lib)] private static extern void snmp_sess_error(IntPtr sessp, out int clibErrno, out int snmpErrno, out IntPtr text);
         [DllImport(Lib)] private static extern IntPtr snmp_errstring(int errstat);
         [DllImport(Lib)] internal static extern IntPtr snmp_pdu_create(int command);
@@ -73,6 +113,65 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         [DllImport(Lib)] internal static extern IntPtr snmp_add_null_var(IntPtr pdu, ulong[] name, UIntPtr length);
         [DllImport(Lib)] internal static extern IntPtr snmp_pdu_add_variable(IntPtr pdu, ulong[] name, UIntPtr length, byte type, byte[] value, UIntPtr valueLength);
         [DllImport("libc")] private static extern void free(IntPtr p);
+
+        /// <summary>Keeps the library from asking the engine ID itself, which waits for the answer.</summary>
+        internal static void DontProbe(IntPtr session)
+        {
+            Marshal.WriteInt64(session, SessionFlags, Marshal.ReadInt64(session, SessionFlags) | DontProbeFlag);
+        }
+
+        internal static bool EngineKnown(IntPtr session)
+        {
+            return Marshal.ReadInt64(session, SessionEngineIdLength) != 0;
+        }
+
+        /// <summary>The USM user that the library's list holds for the session's user name and engine.</summary>
+        internal static IntPtr User(IntPtr session)
+        {
+            return usm_get_user(Marshal.ReadIntPtr(session, SessionEngineId), (UIntPtr)(ulong)Marshal.ReadInt64(session, SessionEngineIdLength), Marshal.ReadIntPtr(session, SessionName));
+        }
+
+        /// <summary>Frees a user that is out of the list; the library would otherwise relink its old neighbours.</summary>
+        internal static void FreeUser(IntPtr user)
+        {
+            Marshal.WriteIntPtr(user, UserNext, IntPtr.Zero);
+            Marshal.WriteIntPtr(user, UserPrev, IntPtr.Zero);
+            usm_free_user(user);
+        }
+
+        /// <summary>A v3 GET with no variables, no user name and no authentication, as the library's own probe.</summary>
+        internal static IntPtr ProbePdu()
+        {
+            IntPtr pdu = snmp_pdu_create((int)Command.GET);
+            Marshal.WriteInt64(pdu, PduVersion, (long)ProtocolVersion.VERSION_3);
+            Marshal.WriteInt32(pdu, PduSecurityModel, (int)SecModel.USM);
+            Marshal.WriteInt32(pdu, PduSecurityLevel, (int)SecLevel.NoAuthNoPriv);
+            Marshal.WriteIntPtr(pdu, PduSecurityName, strdup(""));
+            return pdu;
+        }
+
+        /// <summary>
+        /// The library's callback, inside snmp_sess_read or snmp_sess_timeout (so under the lock). A report that the
+        /// request is out of the agent's time window is left to the library, which sends again with the agent's time.
+        /// </summary>
+        private static int OnAnswer(int operation, IntPtr session, int reqid, IntPtr pdu, IntPtr magic)
+        {
+            var reply = (Reply)GCHandle.FromIntPtr(magic).Target;
+            if (reply.Response != null) return 1;
+            if (operation == Received && Marshal.ReadInt32(pdu, PduCommand) == Report)
+            {
+                int report = snmpv3_get_report_type(pdu);
+                if (report != NotInTimeWindow)
+                    reply.Response = new Response(-1, Marshal.PtrToStringAnsi(snmp_api_errstring(report))) { Status = OperationStatus.Error };
+            }
+            else if (operation == Received)
+                reply.Response = ReadResponse(reply.Handle, 0, pdu);
+            else if (operation == TimedOut)
+                reply.Response = new Response(-1, Marshal.PtrToStringAnsi(snmp_api_errstring(TimeoutError))) { Status = OperationStatus.Timeout };
+            else if (operation != Connect && operation != Resend)
+                reply.Response = ReadResponse(reply.Handle, 1, IntPtr.Zero);
+            return 1;
+        }
 
         internal static ulong[] ParseOid(string text)
         {
