@@ -53,24 +53,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V3AuthPrivGetReadsTheAgent()
-        {
-            SnmpTarget target = agent.Target();
-            target.Protocol = ProtocolVersion.VERSION_3;
-            target.Level = SecLevel.AuthPriv;
-            target.User = "tester";
-            target.AuthProtocol = "SHA";
-            target.PrivProtocol = "AES";
-            target.Password = "tester-pass";
-
-            SnmpData data = adaptor.SendGet(target, SysDescr);
-
-            Assert.True(data.Response.IsSuccessful, data.Response.ErrorMessage);
-            Assert.Equal("Fenvevo stand-in device", data.ToValue(0).ToString());
-        }
-
-        [Fact]
-        public void EachV3RequestUsesItsOwnPassPhrase()
+        public void V3AuthPrivGetUsesEachRequestsOwnPassPhrase()
         {
             SnmpTarget target = agent.Target();
             target.Protocol = ProtocolVersion.VERSION_3;
@@ -84,6 +67,7 @@ namespace Tests
             target.Password = "tester-pass";
             SnmpData corrected = adaptor.SendGet(target, SysDescr);
             Assert.True(corrected.Response.IsSuccessful, corrected.Response.ErrorMessage);
+            Assert.Equal("Fenvevo stand-in device", corrected.ToValue(0).ToString());
             target.Password = "mistyped-pass";
             Assert.False(adaptor.SendGet(target, SysDescr).Response.IsSuccessful);
         }
