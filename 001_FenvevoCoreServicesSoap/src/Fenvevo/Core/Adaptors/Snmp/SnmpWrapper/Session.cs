@@ -167,7 +167,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                     if (NetSnmp.snmp_sess_async_send(handle, pdu, NetSnmp.Answered, GCHandle.ToIntPtr(magic)) == 0)
                     {
                         NetSnmp.snmp_free_pdu(pdu);
-                        return NetSnmp.ReadResponse(handle, 1, IntPtr.Zero);
+                        return NetSnmp.SessionError(handle);
                     }
                 }
                 while (reply.Response == null)

@@ -162,14 +162,14 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
             {
                 int report = snmpv3_get_report_type(pdu);
                 if (report != NotInTimeWindow)
-                    reply.Response = new Response(-1, Marshal.PtrToStringAnsi(snmp_api_errstring(report))) { Status = OperationStatus.Error };
+                    reply.Response = Failed(report, OperationStatus.Error);
             }
             else if (operation == Received)
-                reply.Response = ReadResponse(reply.Handle, 0, pdu);
+                reply.Response = ReadResponse(pdu);
             else if (operation == TimedOut)
-                reply.Response = new Response(-1, Marshal.PtrToStringAnsi(snmp_api_errstring(TimeoutError))) { Status = OperationStatus.Timeout };
+                reply.Response = Failed(TimeoutError, OperationStatus.Timeout);
             else if (operation != Connect && operation != Resend)
-                reply.Response = ReadResponse(reply.Handle, 1, IntPtr.Zero);
+                reply.Response = SessionError(reply.Handle);
             return 1;
         }
 
@@ -182,15 +182,22 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
             return name;
         }
 
-        internal static Response ReadResponse(IntPtr sessp, int status, IntPtr pdu)
+        /// <summary>The session's last error, as the library words it.</summary>
+        internal static Response SessionError(IntPtr sessp)
         {
-            if (status != 0 || pdu == IntPtr.Zero)
-            {
-                snmp_sess_error(sessp, out int clibErrno, out int snmpErrno, out IntPtr text);
-                string message = Marshal.PtrToStringAnsi(text);
-                free(text);
-                return new Response(-1, message) { Status = status == 2 ? OperationStatus.Timeout : OperationStatus.Error };
-            }
+            snmp_sess_error(sessp, out int clibErrno, out int snmpErrno, out IntPtr text);
+            string message = Marshal.PtrToStringAnsi(text);
+            free(text);
+            return new Response(-1, message) { Status = OperationStatus.Error };
+        }
+
+        private static Response Failed(int error, OperationStatus status)
+        {
+            return new Response(-1, Marshal.PtrToStringAnsi(snmp_api_errstring(error))) { Status = status };
+        }
+
+        private static Response ReadResponse(IntPtr pdu)
+        {
             int errstat = (int)Marshal.ReadInt64(pdu, PduErrstat);
             var response = new Response(errstat, errstat == 0 ? null : Marshal.PtrToStringAnsi(snmp_errstring(errstat)));
             response.Status = errstat == 0 ? OperationStatus.Success : OperationStatus.Error;
