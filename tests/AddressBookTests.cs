@@ -1,3 +1,7 @@
+using System;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Xml;
+using System.Text;
 using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
 using Fenvevo.Core.Services.Soap.DeviceSettingManagement.AddressBook;
 using Xunit;
@@ -62,6 +66,24 @@ namespace Tests
                 Assert.Equal("8", device.Request("address_book", "delete_personal_address")["personal_address", Ns].InnerText);
                 Assert.Equal("9", device.Request("address_book", "delete_group_address")["group_address", Ns].InnerText);
                 Assert.Equal("t-5", device.Request("address_book", "delete_group_address").OwnerDocument.GetElementsByTagName("token", "*")[0].InnerText);
+            }
+        }
+
+        [Fact]
+        public void AnEncryptedGroupListIsDecrypted()
+        {
+            using (var device = new DeviceState())
+            {
+                // Chain 1 has no name, so the suffix alone seeds its key.
+                var aes = new AesManaged { KeySize = 256, Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes("KEY_SUFFIX_PLACEHOLDER")) };
+                byte[] cipher = new EncryptedXml().EncryptData(Encoding.UTF8.GetBytes(Ok("get_group_address_list", "<group_address><id>9</id><name>Team</name></group_address>")), aes);
+                device.Answer("address_book", "get_group_address_list", "<xenc:EncryptedData xmlns:xenc='http://www.w3.org/2001/04/xmlenc#'><xenc:CipherData><xenc:CipherValue>"
+                    + Convert.ToBase64String(cipher) + "</xenc:CipherValue></xenc:CipherData></xenc:EncryptedData>");
+                var service = new AddressBookService { Url = device.Url("setting/address_book"), UserToken = new USERTOKEN_ENTRY { token = "t-7" }, ChainId = 1 };
+
+                var list = service.get_group_address_list(new get_group_address_listRequest { enumeration = "e-2" }).group_address;
+
+                Assert.Equal("Team", list[0].name);
             }
         }
 

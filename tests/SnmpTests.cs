@@ -12,6 +12,8 @@ namespace Tests
     {
         private const string SysDescr = "1.3.6.1.2.1.1.1.0", SysObjectId = "1.3.6.1.2.1.1.2.0", SysUpTime = "1.3.6.1.2.1.1.3.0";
         private const string SysContact = "1.3.6.1.2.1.1.4.0", SysServices = "1.3.6.1.2.1.1.7.0";
+        /// <summary>ifHCInOctets of the loopback interface: a Counter64, which only v2c carries.</summary>
+        private const string IfHCInOctets = "1.3.6.1.2.1.31.1.1.1.6.1";
         private readonly SnmpAgent agent;
         private readonly SnmpAdaptor adaptor = new SnmpAdaptor();
 
@@ -91,6 +93,23 @@ namespace Tests
             Assert.True(listener.Done.WaitOne(10000));
             Assert.Equal("Fenvevo stand-in device", listener.Data.ToValue(0).ToString());
             Assert.Equal("127.0.0.1", listener.Data.RemoteAddress.ToString());
+            adaptor.Close();
+        }
+
+        [Fact]
+        public void V2cTargetGetsACounter64SyncAndAsync()
+        {
+            SnmpTarget target = agent.Target();
+            target.Protocol = ProtocolVersion.VERSION_2c;
+            var listener = new Recorder();
+
+            SnmpData data = adaptor.SendGet(target, IfHCInOctets);
+            Assert.True(adaptor.SendGet(target, IfHCInOctets, listener) > 0);
+
+            Assert.True(data.Response.IsSuccessful, data.Response.ErrorMessage);
+            Assert.Equal(0x46, data.ToValue(0).Type);
+            Assert.True(listener.Done.WaitOne(10000));
+            Assert.Equal(0x46, listener.Data.ToValue(0).Type);
             adaptor.Close();
         }
 

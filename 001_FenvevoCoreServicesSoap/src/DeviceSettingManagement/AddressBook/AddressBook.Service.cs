@@ -260,7 +260,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AddressBook
             Fenvevo.Core.Adaptors.Soap.SoapRequest request = new Fenvevo.Core.Adaptors.Soap.SoapRequest(SoapNames.SoapNamespace(), SoapNames.GetGroupAddressListRequest(), SoapNames.SoapPrefix(), this.UserToken.token);
 
             request.addParam(SoapNames.SoapNamespace(), SoapNames.SoapPrefix(), SoapNames.EnumerationElement(), get_group_address_listRequest.enumeration);
-            request.CheckAndSetEncryptionSupport(this.ChainId, false, false, SoapNames.SoapNamespace(), SoapNames.SoapPrefix());
+            request.CheckAndSetEncryptionSupport(this.ChainId, false, true, SoapNames.SoapNamespace(), SoapNames.SoapPrefix());
 
             return ((get_group_address_listResponse)(Invoke(request, typeof(get_group_address_listResponse))));
         }

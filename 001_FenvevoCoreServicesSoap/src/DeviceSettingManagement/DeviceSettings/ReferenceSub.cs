@@ -1059,6 +1059,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
         
         private READ_WRITE_TYPE read_writeField;
         
+        [System.Xml.Serialization.XmlElementAttribute("backup_mode")]
         public BACKUP_MODE_TYPE[] backup_mode {
             get {
                 return this.backup_modeField;
@@ -1314,6 +1315,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
         
         private READ_WRITE_TYPE read_writeField;
         
+        [System.Xml.Serialization.XmlElementAttribute("backup_selection_method")]
         public BACKUP_SELECTION_METHOD_TYPE[] backup_selection_method {
             get {
                 return this.backup_selection_methodField;

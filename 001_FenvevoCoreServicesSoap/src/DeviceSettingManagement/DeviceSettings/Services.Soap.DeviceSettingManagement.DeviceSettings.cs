@@ -194,6 +194,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings
         }
     }
 
+    [XmlTypeAttribute(Namespace="http://www.cydalio.com/ws/km-wsdl/setting/device_setting")]
     public partial class LOG_SENDING_SETTING_ENTRY
     {
         
@@ -507,6 +508,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings
         }
         
         /// <remarks/>
+        [XmlIgnoreAttribute()]
         public bool modeSpecified
         {
             get
@@ -546,6 +548,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings
         }
         
         /// <remarks/>
+        [XmlIgnoreAttribute()]
         public bool modeSpecified
         {
             get

@@ -278,8 +278,8 @@ namespace Fenvevo.Core.Adaptors.Snmp
 				}
 				else//Construct SNMP Version 1/2c Session
 				{
-					// Both v1 and v2c targets are sent as VERSION_1.
-					Session session = new Session(address, community, ProtocolVersion.VERSION_1, snmpTarget.Retry, snmpTarget.Timeout * 1000);
+					// Each target is sent in its own version, v1 or v2c.
+					Session session = new Session(address, community, snmpTarget.Protocol, snmpTarget.Retry, snmpTarget.Timeout * 1000);
 					
 					//construct SNMP message
 					Message msg = new Message(command);
@@ -379,7 +379,7 @@ namespace Fenvevo.Core.Adaptors.Snmp
 							{
 								log_str.Append(" Types[").Append(index).Append("] ").Append(bindings.Types[index].ToString());
 							}
-							// Only the v1 path logs; v3 exchanges are not logged here.
+							// Only the v1/v2c path logs; v3 exchanges are not logged here.
 							if (resp.IsSuccessful)
 							{
 								log.Debug(log_str.ToString());
@@ -570,7 +570,7 @@ namespace Fenvevo.Core.Adaptors.Snmp
 				}
 				else//Construct SNMP Version 1/2c session
 				{
-					Session session = new Session(address, community, ProtocolVersion.VERSION_1, snmpTarget.Retry, snmpTarget.Timeout * 1000);
+					Session session = new Session(address, community, snmpTarget.Protocol, snmpTarget.Retry, snmpTarget.Timeout * 1000);
 					
 					//construct SNMP message
 					Message msg = new Message(command);
@@ -630,8 +630,9 @@ namespace Fenvevo.Core.Adaptors.Snmp
 		{
 			if(asyncSessions.ContainsKey(reqid))
 			{
-				// Stops listening for this request only; the session itself is not closed here.
+				// Each request has a session of its own, closed with it.
 				asyncSessions[reqid].StopListening(reqid);
+				asyncSessions[reqid].Close();
 				asyncSessions.Remove(reqid);
 			}
 		}

@@ -90,6 +90,7 @@ internal class Encryption
         {
             var log = ex.Message;
             SoapLogger.LogXml("SoapClientException", log);
+            throw;
         }
     }
 

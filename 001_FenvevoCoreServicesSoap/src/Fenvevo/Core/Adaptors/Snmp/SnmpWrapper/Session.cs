@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 {
     /// <summary>
-    /// A net-snmp session to one agent ("host:port" or "udp6:[host]:port"); v1 with a community, or v3 USM.
+    /// A net-snmp session to one agent ("host:port" or "udp6:[host]:port"); v1 or v2c with a community, or v3 USM.
     /// Debian builds the library without NETSNMP_REENTRANT, so all its calls take one lock; the wait for an
     /// answer is on the session's own socket, outside the lock, so that requests to several agents overlap.
     /// </summary>
@@ -56,7 +56,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                         args.AddRange(new[] { "-x", PrivacyProtocol, "-X", PrivacyPassPhrase });
                 }
                 else
-                    args.AddRange(new[] { "-v", "1", "-c", community ?? "" });
+                    args.AddRange(new[] { "-v", version == ProtocolVersion.VERSION_2c ? "2c" : "1", "-c", community ?? "" });
                 args.Add(address);
 
                 // net-snmp keeps pointers into argv and blanks the secrets in it, so the strings live in native memory until the open.

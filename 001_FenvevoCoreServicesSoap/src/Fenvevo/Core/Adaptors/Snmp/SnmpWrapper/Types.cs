@@ -10,7 +10,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     public enum Command { GET = 0xA0, GETNEXT = 0xA1, SET = 0xA3 }
 
     /// <summary>The values are net-snmp's SNMP_VERSION_*.</summary>
-    public enum ProtocolVersion { VERSION_1 = 0, VERSION_3 = 3 }
+    public enum ProtocolVersion { VERSION_1 = 0, VERSION_2c = 1, VERSION_3 = 3 }
 
     public enum SecModel { USM = 3 }
 
