@@ -217,8 +217,9 @@ namespace Jalrovik.CSharp.Common.ViewModels
                     Environment.Exit(Environment.ExitCode);
                 }
 
-                // Keeps this STA thread pumping messages after the work is done, which only
-                // returns once its dispatcher is shut down.
+                // Pumps what is queued to this STA thread after the work is done, then returns at
+                // the shutdown queued behind it, so the thread ends.
+                System.Windows.Threading.Dispatcher.CurrentDispatcher.BeginInvokeShutdown(System.Windows.Threading.DispatcherPriority.Background);
                 System.Windows.Threading.Dispatcher.Run();
             });
             // STA apartment is required because WPF dialogs and dispatcher use happen on this
@@ -253,7 +254,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
             thread.Start();
 
             // Wait for the thread to start.
-            while (thread.IsAlive != true)
+            while (thread.ThreadState == System.Threading.ThreadState.Unstarted)
             {
             }
 

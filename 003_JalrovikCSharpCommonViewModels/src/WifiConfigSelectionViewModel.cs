@@ -157,7 +157,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
                     mainVM.ShowLoadingScreen();
 
                     // Wi-Fi checks and PIN generation block, so they run on an STA worker thread
-                    // that keeps pumping messages afterwards.
+                    // that pumps what is queued to it afterwards, then ends.
                     Thread thread = new Thread(() =>
                     {
                         if (!mainVM.IsWifiON())
@@ -189,6 +189,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
                         }
 
                         mainVM.HideLoadingScreen();
+                        System.Windows.Threading.Dispatcher.CurrentDispatcher.BeginInvokeShutdown(System.Windows.Threading.DispatcherPriority.Background);
                         System.Windows.Threading.Dispatcher.Run();
                     });
 
