@@ -38,18 +38,18 @@ namespace Jalrovik.CSharp.Common.Helpers
             string str1 = null, str2 = null;
 
             if (isDevice) { 
-                str1 = (((Device)x).IP);
-                str2 = (((Device)y).IP);
+                str1 = ((Device)x).IP;
+                str2 = ((Device)y).IP;
             }
             else if (isNetworkSegment) {
                 if (isStartingIPColumn)
                 {
-                    str1 = (((NetworkSegment)x).StartIP.ToString());
-                    str2 = (((NetworkSegment)y).StartIP.ToString());
+                    str1 = ((NetworkSegment)x).StartIP;
+                    str2 = ((NetworkSegment)y).StartIP;
                 }
                 else {
-                    str1 = (((NetworkSegment)x).EndIP.ToString());
-                    str2 = (((NetworkSegment)y).EndIP.ToString());
+                    str1 = ((NetworkSegment)x).EndIP;
+                    str2 = ((NetworkSegment)y).EndIP;
                 }
             }
 
@@ -57,14 +57,14 @@ namespace Jalrovik.CSharp.Common.Helpers
             // Split throws.
             string[] split1 = str1.Split(charSeparators);
             string[] split2 = str2.Split(charSeparators);
-            return StartSorting(split1, split2);
+            return CompareOctets(split1, split2);
         }
 
-        public int StartSorting(string[] str1, string[] str2) {
-            for (int i = 0; i < str1.Length; i++) {
-                int intStr1 = int.Parse(str1[i]);
-                int intStr2 = int.Parse(str2[i]);
-                int result = intStr1.CompareTo(intStr2);
+        public int CompareOctets(string[] octets1, string[] octets2) {
+            for (int i = 0; i < octets1.Length; i++) {
+                int octet1 = int.Parse(octets1[i]);
+                int octet2 = int.Parse(octets2[i]);
+                int result = octet1.CompareTo(octet2);
 
                 if (direction == ListSortDirection.Ascending)
                 {
@@ -78,12 +78,10 @@ namespace Jalrovik.CSharp.Common.Helpers
                     // Int32.CompareTo returns only -1, 0 or 1, so swapping 1 and -1 reverses the
                     // order for descending sorts.
                     if (result == 1) {
-                        result = -1;
-                        return result;
+                        return -1;
                     }
                     else {
-                        result = 1;
-                        return result;
+                        return 1;
                     }
                 }
             }
