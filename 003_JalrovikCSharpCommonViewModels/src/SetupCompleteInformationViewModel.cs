@@ -467,7 +467,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
             [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
             public struct PortData
             {
-                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = MAX_PORTNAME_LEN)]
                 public string sztPortName;      //Name of Port
 
                 public uint dwVersion;          //Standard Monitor:1
@@ -475,21 +475,21 @@ namespace Jalrovik.CSharp.Common.ViewModels
                 public uint cbSize;             //Size of Port Data Struct
                 public uint dwReserved;
 
-                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 49)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = MAX_NETWORKNAME_LEN)]
                 public string sztHostAddress;   //IP address
 
-                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = MAX_SNMP_COMMUNITY_STR_LEN)]
                 public string sztSNMPCommunity; //Community Name
 
                 public uint dwDoubleSpool;
 
-                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = MAX_QUEUENAME_LEN)]
                 public string sztQueue;         //LPR Queue
 
-                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst = MAX_IPADDR_STR_LEN)]
                 public string sztIPAddress;
 
-                [MarshalAs(UnmanagedType.ByValArray, SizeConst = 540)]
+                [MarshalAs(UnmanagedType.ByValArray, SizeConst = RESERVED_BYTE_ARRAY_SIZE)]
                 public byte[] Reserved;
 
                 public uint dwPortNumber;       //RAW printing port
@@ -544,7 +544,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
                     dwSNMPEnabled = 1,
                     dwSNMPDevIndex = 1,
                 };
-                uint nLen = (uint)(Marshal.SizeOf(port));
+                uint nLen = (uint)Marshal.SizeOf(port);
                 // cbSize must hold the marshalled size of the struct for the monitor to accept it.
                 port.cbSize = nLen;
                 IntPtr lpData = Marshal.AllocHGlobal((int)nLen);
