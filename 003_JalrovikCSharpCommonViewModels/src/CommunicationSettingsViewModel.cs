@@ -55,8 +55,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
             {
                 return new RelayCommand((o) =>
                 {
-                    Window w = (Window)o;
-                    w.Close();
+                    ((Window)o).Close();
                 }, (o) =>
                 {
                     return true;
@@ -267,30 +266,30 @@ namespace Jalrovik.CSharp.Common.ViewModels
                 OnPropertyChanged("PrivacyPassword");
 
                 // Same rule as Password: empty is allowed, otherwise 8 to 256 characters, reported
-                // through PasswordInvalid2.
+                // through PrivacyPasswordInvalid.
                 if (PrivacyPassword != string.Empty)
                 {
                     if (PrivacyPassword.Length < 8 || PrivacyPassword.Length > 256)
                     {
-                        PasswordInvalid2 = true;
+                        PrivacyPasswordInvalid = true;
                     }
-                    else { PasswordInvalid2 = false; }
+                    else { PrivacyPasswordInvalid = false; }
                 }
-                else { PasswordInvalid2 = false; }
+                else { PrivacyPasswordInvalid = false; }
             }
         }
 
-        private bool passwordInvalid2 = false;
-        public bool PasswordInvalid2
+        private bool privacyPasswordInvalid = false;
+        public bool PrivacyPasswordInvalid
         {
             get
             {
-                return passwordInvalid2;
+                return privacyPasswordInvalid;
             }
             set
             {
-                passwordInvalid2 = value;
-                OnPropertyChanged("PasswordInvalid2");
+                privacyPasswordInvalid = value;
+                OnPropertyChanged("PrivacyPasswordInvalid");
             }
         }
 

@@ -34,11 +34,11 @@ namespace Jalrovik.CSharp.Common.ViewModels
         {
             this.mainVM = mainVM;
             // The command is enabled only when the view passes a non-null option string.
-            SetToolOptionCommand = new RelayCommand(ExecuteMethod, CanExecuteMethod);
+            SetToolOptionCommand = new RelayCommand(SetToolOption, CanSetToolOption);
             ToolOption = HelperClasses.Properties.Resources.WelcomeScreen_Option1;
         }
 
-        private bool CanExecuteMethod(object parameter)
+        private bool CanSetToolOption(object parameter)
         {
             if (parameter != null)
                 return true;
@@ -46,7 +46,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
                 return false;
         }
 
-        private void ExecuteMethod(object parameter)
+        private void SetToolOption(object parameter)
         {
             ToolOption = (string)parameter;
         }
