@@ -52,8 +52,7 @@ namespace Jalrovik.CSharp.Common.ViewModels
             {
                 return new RelayCommand((o) =>
                 {
-                    Window w = (Window)o;
-                    w.Close();
+                    ((Window)o).Close();
                 }, (o) =>
                 {
                     return true;
