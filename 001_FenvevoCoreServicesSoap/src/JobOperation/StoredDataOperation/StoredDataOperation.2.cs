@@ -39,7 +39,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         }
 
         /// <remarks/>
-        public StoredDataOperationService() : base(UnityModule.GetStoredDataOperationServiceName())
+        public StoredDataOperationService() : base(WsdlNames.GetStoredDataOperationServiceName())
         {
         }
 
@@ -49,7 +49,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("get_service_informationResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public get_service_informationResponse get_service_information([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] get_service_informationRequest get_service_informationRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetServiceInformationOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetServiceInformationOperation(), nsp, UserToken.token);
 
             // Invoke Request, pass the user request
             return (get_service_informationResponse)Invoke(request, typeof(get_service_informationResponse));
@@ -61,32 +61,32 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("prepare_downloading_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public prepare_downloading_dataResponse prepare_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_downloading_dataRequest prepare_downloading_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetPrepareDownloadingDataOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetPrepareDownloadingDataOperation(), nsp, UserToken.token);
             if ((prepare_downloading_dataRequest.bates_stamp != null))
             {
-                request.addParam(@namespace, nsp, UnityModule.GetBatesStampParameter(), (object)prepare_downloading_dataRequest.bates_stamp);
+                request.addParam(@namespace, nsp, WsdlNames.GetBatesStampParameter(), (object)prepare_downloading_dataRequest.bates_stamp);
             }
-            request.addParam(@namespace, nsp, UnityModule.GetColorSelectionParameter(), (object)prepare_downloading_dataRequest.color_selection);
+            request.addParam(@namespace, nsp, WsdlNames.GetColorSelectionParameter(), (object)prepare_downloading_dataRequest.color_selection);
             if ((prepare_downloading_dataRequest.encrypt_pdf != null))
             {
-                request.addParam(@namespace, nsp, UnityModule.GetEncryptPdfParameter(), (object)prepare_downloading_dataRequest.encrypt_pdf);
+                request.addParam(@namespace, nsp, WsdlNames.GetEncryptPdfParameter(), (object)prepare_downloading_dataRequest.encrypt_pdf);
             }
-            request.addParam(@namespace, nsp, UnityModule.GetFileNameParameter(), (object)prepare_downloading_dataRequest.file_name);
-            request.addParam(@namespace, nsp, UnityModule.GetFileSeparationParameter(), (object)prepare_downloading_dataRequest.file_separation);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_downloading_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileSeparationParameter(), (object)prepare_downloading_dataRequest.file_separation);
             if ((prepare_downloading_dataRequest.high_compression_pdf_qualitySpecified == true))
             {
-                request.addParam(@namespace, nsp, UnityModule.GetHighCompressionPdfQualityParameter(), (object)prepare_downloading_dataRequest.high_compression_pdf_quality);
+                request.addParam(@namespace, nsp, WsdlNames.GetHighCompressionPdfQualityParameter(), (object)prepare_downloading_dataRequest.high_compression_pdf_quality);
             }
-            request.addParam(@namespace, nsp, UnityModule.GetIdentificationInformationParameter(), (object)prepare_downloading_dataRequest.identification_information);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_downloading_dataRequest.identification_information);
             if ((prepare_downloading_dataRequest.image_compress_levelSpecified == true))
             {
-                request.addParam(@namespace, nsp, UnityModule.GetImageCompressLevelParameter(), (object)prepare_downloading_dataRequest.image_compress_level);
+                request.addParam(@namespace, nsp, WsdlNames.GetImageCompressLevelParameter(), (object)prepare_downloading_dataRequest.image_compress_level);
             }
             if ((prepare_downloading_dataRequest.pdf_typeSpecified == true))
             {
-                request.addParam(@namespace, nsp, UnityModule.GetPdfTypeParameter(), (object)prepare_downloading_dataRequest.pdf_type);
+                request.addParam(@namespace, nsp, WsdlNames.GetPdfTypeParameter(), (object)prepare_downloading_dataRequest.pdf_type);
             }
-            request.addParam(@namespace, nsp, UnityModule.GetTypeParameter(), (object)prepare_downloading_dataRequest.type);
+            request.addParam(@namespace, nsp, WsdlNames.GetTypeParameter(), (object)prepare_downloading_dataRequest.type);
 
             // Invoke Request, pass the user request
             return (prepare_downloading_dataResponse)Invoke(request, typeof(prepare_downloading_dataResponse));
@@ -98,8 +98,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("start_downloading_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public start_downloading_dataResponse start_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_downloading_dataRequest start_downloading_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetStartDownloadingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)start_downloading_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetStartDownloadingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_downloading_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             var response = (start_downloading_dataResponse)Invoke(request, typeof(start_downloading_dataResponse));
@@ -108,7 +108,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
             {
                 foreach (KeyValuePair<string, byte[]> part in MessageParts)
                 {
-                    if(!part.Key.Equals(UnityModule.GetSoapMessagePartKey()))
+                    if(!part.Key.Equals(WsdlNames.GetSoapMessagePartKey()))
                     {
                         response.data.binary_data.Value = part.Value;
                     }
@@ -123,8 +123,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("cancel_downloading_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public cancel_downloading_dataResponse cancel_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_downloading_dataRequest cancel_downloading_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetCancelDownloadingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)cancel_downloading_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetCancelDownloadingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_downloading_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_downloading_dataResponse)Invoke(request, typeof(cancel_downloading_dataResponse));
@@ -136,7 +136,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("get_downloading_data_capabilityResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public get_downloading_data_capabilityResponse get_downloading_data_capability([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] get_downloading_data_capabilityRequest get_downloading_data_capabilityRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetDownloadingDataCapabilityOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetDownloadingDataCapabilityOperation(), nsp, UserToken.token);
 
             // Invoke Request, pass the user request
             return (get_downloading_data_capabilityResponse)Invoke(request, typeof(get_downloading_data_capabilityResponse));
@@ -148,10 +148,10 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("prepare_printing_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public prepare_printing_dataResponse prepare_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_printing_dataRequest prepare_printing_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetPreparePrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetBoxPrintSettingParameter(), (object)prepare_printing_dataRequest.box_print_setting);
-            request.addParam(@namespace, nsp, UnityModule.GetFileNameParameter(), (object)prepare_printing_dataRequest.file_name);
-            request.addParam(@namespace, nsp, UnityModule.GetIdentificationInformationParameter(), (object)prepare_printing_dataRequest.identification_information);
+            var request = new SoapRequest(@namespace, WsdlNames.GetPreparePrintingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetBoxPrintSettingParameter(), (object)prepare_printing_dataRequest.box_print_setting);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_printing_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_printing_dataRequest.identification_information);
 
             // Invoke Request, pass the user request
             return (prepare_printing_dataResponse)Invoke(request, typeof(prepare_printing_dataResponse));
@@ -163,8 +163,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("start_printing_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public start_printing_dataResponse start_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_printing_dataRequest start_printing_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetStartPrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)start_printing_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetStartPrintingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_printing_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (start_printing_dataResponse)Invoke(request, typeof(start_printing_dataResponse));
@@ -176,8 +176,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("cancel_printing_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public cancel_printing_dataResponse cancel_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_printing_dataRequest cancel_printing_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetCancelPrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)cancel_printing_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetCancelPrintingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_printing_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_printing_dataResponse)Invoke(request, typeof(cancel_printing_dataResponse));
@@ -189,7 +189,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("get_printing_data_capabilityResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public get_printing_data_capabilityResponse get_printing_data_capability([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] get_printing_data_capabilityRequest get_printing_data_capabilityRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetPrintingDataCapabilityOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetPrintingDataCapabilityOperation(), nsp, UserToken.token);
 
             // Invoke Request, pass the user request
             return (get_printing_data_capabilityResponse)Invoke(request, typeof(get_printing_data_capabilityResponse));
@@ -201,10 +201,10 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("prepare_sending_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public prepare_sending_dataResponse prepare_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_sending_dataRequest prepare_sending_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetPrepareSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetBoxSendSettingParameter(), (object)prepare_sending_dataRequest.box_send_setting);
-            request.addParam(@namespace, nsp, UnityModule.GetFileNameParameter(), (object)prepare_sending_dataRequest.file_name);
-            request.addParam(@namespace, nsp, UnityModule.GetIdentificationInformationParameter(), (object)prepare_sending_dataRequest.identification_information);
+            var request = new SoapRequest(@namespace, WsdlNames.GetPrepareSendingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetBoxSendSettingParameter(), (object)prepare_sending_dataRequest.box_send_setting);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_sending_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_sending_dataRequest.identification_information);
 
             // Invoke Request, pass the user request
             return (prepare_sending_dataResponse)Invoke(request, typeof(prepare_sending_dataResponse));
@@ -216,8 +216,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("start_sending_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public start_sending_dataResponse start_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_sending_dataRequest start_sending_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetStartSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)start_sending_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetStartSendingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_sending_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (start_sending_dataResponse)Invoke(request, typeof(start_sending_dataResponse));
@@ -229,8 +229,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("cancel_sending_dataResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public cancel_sending_dataResponse cancel_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_sending_dataRequest cancel_sending_dataRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetCancelSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetOperationIdParameter(), (object)cancel_sending_dataRequest.operation_id);
+            var request = new SoapRequest(@namespace, WsdlNames.GetCancelSendingDataOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_sending_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_sending_dataResponse)Invoke(request, typeof(cancel_sending_dataResponse));
@@ -242,7 +242,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("get_sending_data_capabilityResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public get_sending_data_capabilityResponse get_sending_data_capability([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] get_sending_data_capabilityRequest get_sending_data_capabilityRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetSendingDataCapabilityOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetSendingDataCapabilityOperation(), nsp, UserToken.token);
 
             // Invoke Request, pass the user request
             return (get_sending_data_capabilityResponse)Invoke(request, typeof(get_sending_data_capabilityResponse));
@@ -254,8 +254,8 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         [return: System.Xml.Serialization.XmlElementAttribute("digital_sign_password_confirmationResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
         public digital_sign_password_confirmationResponse digital_sign_password_confirmation([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation/")] digital_sign_password_confirmationRequest digital_sign_password_confirmationRequestMsg) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetDigitalSignPasswordConfirmationOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetPasswordParameter(), (object)digital_sign_password_confirmationRequestMsg.password);
+            var request = new SoapRequest(@namespace, WsdlNames.GetDigitalSignPasswordConfirmationOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetPasswordParameter(), (object)digital_sign_password_confirmationRequestMsg.password);
 
             // Invoke Request, pass the user request
             return (digital_sign_password_confirmationResponse)Invoke(request, typeof(digital_sign_password_confirmationResponse));

@@ -38,7 +38,7 @@ namespace Fenvevo.Core.Services.Soap.LogManagement.CouterInformation
         }
 
         /// <remarks/>
-        public CounterInformationService() : base(UnityModule.GetCounterInformationServiceName())
+        public CounterInformationService() : base(WsdlNames.GetCounterInformationServiceName())
         {
 
         }
@@ -49,7 +49,7 @@ namespace Fenvevo.Core.Services.Soap.LogManagement.CouterInformation
         [return: System.Xml.Serialization.XmlElementAttribute("get_service_informationResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/counter_information")]
         public get_service_informationResponse get_service_information([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/counter_information")] get_service_informationRequest get_service_informationRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetServiceInformationOperation(), nsp, UserToken.token);
+            var request = new SoapRequest(@namespace, WsdlNames.GetServiceInformationOperation(), nsp, UserToken.token);
 
             // Invoke Request, pass the user request
             return (get_service_informationResponse)Invoke(request, typeof( get_service_informationResponse));
@@ -60,8 +60,8 @@ namespace Fenvevo.Core.Services.Soap.LogManagement.CouterInformation
         [return: System.Xml.Serialization.XmlElementAttribute("get_counterResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/counter_information")]
         public get_counterResponse get_counter([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/counter_information")] get_counterRequest get_counterRequest) {
             // Creating Request
-            var request = new SoapRequest(@namespace, UnityModule.GetCounterOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, UnityModule.GetCounterTypeParameter(), (object)get_counterRequest.counter_type);
+            var request = new SoapRequest(@namespace, WsdlNames.GetCounterOperation(), nsp, UserToken.token);
+            request.addParam(@namespace, nsp, WsdlNames.GetCounterTypeParameter(), (object)get_counterRequest.counter_type);
 
             // Invoke Request, pass the user request
             return (get_counterResponse)Invoke(request, typeof(get_counterResponse));

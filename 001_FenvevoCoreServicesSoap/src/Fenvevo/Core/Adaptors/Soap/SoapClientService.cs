@@ -97,12 +97,12 @@ namespace Fenvevo.Core.Adaptors.Soap
                 string headers = part.Substring(0, start), content = part.Substring(start + 4);
                 if (content.EndsWith("\r\n", StringComparison.Ordinal))
                     content = content.Substring(0, content.Length - 2);
-                string key = MessageParts.ContainsKey(UnityModule.GetSoapMessagePartKey())
+                string key = MessageParts.ContainsKey(WsdlNames.GetSoapMessagePartKey())
                     ? Regex.Match(headers, "Content-ID:\\s*<?([^>\r\n]*)", RegexOptions.IgnoreCase).Groups[1].Value
-                    : UnityModule.GetSoapMessagePartKey();
+                    : WsdlNames.GetSoapMessagePartKey();
                 MessageParts[key] = bytes.GetBytes(content);
             }
-            return new MemoryStream(MessageParts[UnityModule.GetSoapMessagePartKey()]);
+            return new MemoryStream(MessageParts[WsdlNames.GetSoapMessagePartKey()]);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace Fenvevo.Core.Adaptors.Soap
     /// <summary>
     /// Names of the device's services, operations and parameters, as their WSDL spells them.
     /// </summary>
-    public static class UnityModule
+    public static class WsdlNames
     {
         public static string GetCounterInformationServiceName() { return "log/counter_information"; }
 
