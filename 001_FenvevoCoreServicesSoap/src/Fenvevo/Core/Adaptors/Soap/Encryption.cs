@@ -31,12 +31,10 @@ internal class Encryption
             if (xmlDoc == null)
                 return;
 
-            var result = "SOAP-ENV:Body";
-            var body = xmlDoc.GetElementsByTagName(result)[0] as XmlElement;
+            var body = xmlDoc.GetElementsByTagName("SOAP-ENV:Body")[0] as XmlElement;
             var targetNode = body.ChildNodes[0] as XmlElement;
 
-            var bodyString = body.InnerXml;
-            var ByteConvert = Encoding.UTF8.GetBytes(bodyString);
+            var ByteConvert = Encoding.UTF8.GetBytes(body.InnerXml);
 
             byte[] IV = new byte[16];
             using (var rng = RandomNumberGenerator.Create())
@@ -46,8 +44,7 @@ internal class Encryption
 
             if (targetNode == null)
             {
-                var log = "The specified element was not found";
-                SoapLogger.LogXml("SoapClientException", log);
+                SoapLogger.LogXml("SoapClientException", "The specified element was not found");
                 return;
             }
 
@@ -88,8 +85,7 @@ internal class Encryption
         }
         catch (Exception ex)
         {
-            var log = ex.Message;
-            SoapLogger.LogXml("SoapClientException", log);
+            SoapLogger.LogXml("SoapClientException", ex.Message);
             throw;
         }
     }
@@ -109,11 +105,10 @@ internal class Encryption
         {
             try
             {
-                var encr = "xenc:EncryptedData";
                 if (xmlDoc == null)
                     return;
 
-                var EncryptedData = xmlDoc.GetElementsByTagName(encr)[0] as XmlElement;
+                var EncryptedData = xmlDoc.GetElementsByTagName("xenc:EncryptedData")[0] as XmlElement;
 
                 if (EncryptedData == null)
                 {
@@ -136,8 +131,7 @@ internal class Encryption
             }
             catch (Exception ex)
             {
-                var log = ex.Message;
-                SoapLogger.LogXml("SoapClientException", log);
+                SoapLogger.LogXml("SoapClientException", ex.Message);
             }
             finally
             {
