@@ -34,7 +34,7 @@ internal class Encryption
             var body = xmlDoc.GetElementsByTagName("SOAP-ENV:Body")[0] as XmlElement;
             var targetNode = body.ChildNodes[0] as XmlElement;
 
-            var ByteConvert = Encoding.UTF8.GetBytes(body.InnerXml);
+            var bodyBytes = Encoding.UTF8.GetBytes(body.InnerXml);
 
             byte[] IV = new byte[16];
             using (var rng = RandomNumberGenerator.Create())
@@ -54,9 +54,9 @@ internal class Encryption
             var keyParam = new ParametersWithIV(new KeyParameter(keys[0]), IV, 0, 16);
 
             cipher.Init(true, keyParam);
-            var outData = new byte[cipher.GetOutputSize(ByteConvert.Length)];
+            var outData = new byte[cipher.GetOutputSize(bodyBytes.Length)];
 
-            var len = cipher.ProcessBytes(ByteConvert, outData, 0);
+            var len = cipher.ProcessBytes(bodyBytes, outData, 0);
             cipher.DoFinal(outData, len);
 
             var encryptedData = new EncryptedData();
@@ -108,9 +108,9 @@ internal class Encryption
                 if (xmlDoc == null)
                     return;
 
-                var EncryptedData = xmlDoc.GetElementsByTagName("xenc:EncryptedData")[0] as XmlElement;
+                var encryptedElement = xmlDoc.GetElementsByTagName("xenc:EncryptedData")[0] as XmlElement;
 
-                if (EncryptedData == null)
+                if (encryptedElement == null)
                 {
                     Console.WriteLine("Decrypt error: EncryptedData element not found");
                     return;
@@ -123,11 +123,11 @@ internal class Encryption
                 aes.Mode = CipherMode.CBC;
 
                 var encryptedData = new EncryptedData();
-                encryptedData.LoadXml(EncryptedData);
+                encryptedData.LoadXml(encryptedElement);
                 var encryptedXml = new EncryptedXml();
                 encryptedData.EncryptionMethod = new EncryptionMethod("http://www.w3.org/2001/04/xmlenc#aes256-cbc");
                 var decryptedBytes = encryptedXml.DecryptData(encryptedData, aes);
-                encryptedXml.ReplaceData(EncryptedData, decryptedBytes);
+                encryptedXml.ReplaceData(encryptedElement, decryptedBytes);
             }
             catch (Exception ex)
             {
