@@ -320,7 +320,7 @@ namespace Fenvevo.Core.Adaptors.Snmp
 							StringBuilder log_str = new StringBuilder("SnmpAdaptor syncsend ", 300);
 							log_str.Append(snmpTarget.InetAddress.ToString())
 								.Append(" (").Append(sw.ElapsedMilliseconds).Append(" ms) ")
-								.Append((command).ToString());
+								.Append(command.ToString());
 							for (int index = 0; index < bindings.Oids.Length; index++)
 							{
 								log_str.Append(" Oids[").Append(index).Append("] ").Append(bindings.Oids[index]);
@@ -332,10 +332,9 @@ namespace Fenvevo.Core.Adaptors.Snmp
 								{
 									if (bindings.Vars[index].GetType() == typeof(System.Byte[]))
 									{
-										foreach(Byte vars_byte in ((Byte[])(bindings.Vars[index])))
+										foreach(Byte vars_byte in (Byte[])bindings.Vars[index])
 										{
-											Object vars_obj = vars_byte;
-											vars_str += vars_obj.ToString();
+											vars_str += vars_byte.ToString();
 											vars_str += ",";
 										}
 									}
@@ -360,10 +359,9 @@ namespace Fenvevo.Core.Adaptors.Snmp
 									{
 										if (unitdata.vblist[index].GetType() == typeof(System.Byte[]))
 										{
-											foreach(Byte vblist_byte in ((Byte[])(unitdata.vblist[index])))
+											foreach(Byte vblist_byte in (Byte[])unitdata.vblist[index])
 											{
-												Object vblist_obj = vblist_byte;
-												vblist_str += vblist_obj.ToString();
+												vblist_str += vblist_byte.ToString();
 												vblist_str += ",";
 											}
 										}
