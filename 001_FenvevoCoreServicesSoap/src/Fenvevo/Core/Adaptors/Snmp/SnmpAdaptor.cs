@@ -159,21 +159,21 @@ namespace Fenvevo.Core.Adaptors.Snmp
 			if (oid == null || value == null) return null;
 
 			VariableType setType;
-			switch(value.Type)
+			switch((VariableType)value.Type)
 			{
-				case 2:
+				case VariableType.TInteger:
 					setType = VariableType.TInteger;
 					break;
 
-				case 3:
+				case VariableType.TBitStr:
 					setType = VariableType.TBitStr;
 					break;
 
-				case 4:
+				case VariableType.TOctetStr:
 					setType = VariableType.TOctetStr;
 					break;
 
-				case 64:
+				case VariableType.TIPAddress:
 					setType = VariableType.TIPAddress;
 					break;
 
