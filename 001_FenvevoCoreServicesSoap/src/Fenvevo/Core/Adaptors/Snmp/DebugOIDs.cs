@@ -40,9 +40,9 @@ namespace Fenvevo.Core.Adaptors.Snmp
 		/// <summary>
 		/// XMLファイルに保存します。
 		/// </summary>
-		/// <param name="obj"></param>
+		/// <param name="sender"></param>
 		/// <param name="arg"></param>
-		public void HotKeyPressed(object obj, EventArgs arg)
+		public void HotKeyPressed(object sender, EventArgs arg)
 		{
 			Save();
 		}

@@ -66,9 +66,9 @@ namespace Fenvevo.Core.Adaptors.Snmp
 				this.wrappedListener.onSNMPResponse(data);
 			}
 
-			public void OnClose(int requid)
+			public void OnClose(int reqid)
 			{
-				this.wrappedListener.onClose(requid);
+				this.wrappedListener.onClose(reqid);
 			}
 		}
 
