@@ -272,8 +272,8 @@ namespace Fenvevo.Core.Adaptors.Snmp
 					if(resp!=null){
 						// The reply target carries only the host address, not the configured port
 						// or credentials.
-						SnmpTarget response = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
-						unitdata = new SnmpData(response, resp);
+						SnmpTarget replyTarget = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
+						unitdata = new SnmpData(replyTarget, resp);
 					}
 				}
 				else//Construct SNMP Version 1/2c Session
@@ -309,8 +309,8 @@ namespace Fenvevo.Core.Adaptors.Snmp
 					//Copy SNMP return value to SnmpData wrapper object.
 					if(resp!=null)
 					{
-						SnmpTarget response = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
-						unitdata = new SnmpData(response, resp);
+						SnmpTarget replyTarget = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
+						unitdata = new SnmpData(replyTarget, resp);
 
 						//ログの情報取得を整形表示
 						try
@@ -399,10 +399,10 @@ namespace Fenvevo.Core.Adaptors.Snmp
 				// Exceptions become an error SnmpData with status Error, so callers see a result
 				// rather than null; a null return still means no response.
 				log.Debug("SnmpAdaptor: syncsend: caught exception", e);
-				SnmpTarget response = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
+				SnmpTarget replyTarget = new SnmpTarget(new UdpAddress(snmpTarget.HostAddress));
 				Response er = new Response(-1, e.Message);
 				er.Status = OperationStatus.Error;
-				unitdata = new SnmpData(response, er);
+				unitdata = new SnmpData(replyTarget, er);
 			}
 			return unitdata;
 		}
