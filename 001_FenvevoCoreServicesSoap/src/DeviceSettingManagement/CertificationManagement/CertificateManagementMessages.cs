@@ -5,18 +5,18 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.CertificationManage
     /// <summary>
     /// Names of the certificate management service, as its WSDL spells them.
     /// </summary>
-    public static class Static
+    public static class CertificateManagementNames
     {
-        public static string GetCertificateByName() { return "setting/certificate_management"; }
+        public static string ServiceName() { return "setting/certificate_management"; }
 
-        public static string GetUriWeb() { return CertificateManagementServiceAdvance.@namespace; }
+        public static string SoapNamespace() { return CertificateManagementServiceAdvance.@namespace; }
 
-        public static string GetUriAction() { return "get_device_certificate_status"; }
+        public static string GetDeviceCertificateStatusOperation() { return "get_device_certificate_status"; }
 
         /// <summary>
         /// The XML prefix of the service's namespace in a request.
         /// </summary>
-        public static string GetNameSpaceSoap() { return "ns1"; }
+        public static string SoapPrefix() { return "ns1"; }
     }
 
     [XmlType(Namespace = CertificateManagementServiceAdvance.@namespace)]

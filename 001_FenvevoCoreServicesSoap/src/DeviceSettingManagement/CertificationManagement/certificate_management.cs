@@ -163,12 +163,12 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.CertificationManage
 
         public const string @namespace = "http://www.jalrovikmita.com/ws/km-wsdl/setting/certificate_management";
         
-        private const string N0 = "ns1";
+        private const string NamespacePrefix = "ns1";
         
         private Fenvevo.Core.Services.Soap.AuthenticationAuthorization.USERTOKEN_ENTRY UserTokenField = new Fenvevo.Core.Services.Soap.AuthenticationAuthorization.USERTOKEN_ENTRY();
         
         public CertificateManagementServiceAdvance() : 
-                base(Static.GetCertificateByName())
+                base(CertificateManagementNames.ServiceName())
         {
         }
         
@@ -177,9 +177,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.CertificationManage
         [return: System.Xml.Serialization.XmlElementAttribute("get_device_certificate_statusResponse", Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/certificate_management")]
         public get_device_certificate_statusResponse get_device_certificate_status([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/certificate_management")] get_device_certificate_statusRequest get_device_certificate_statusRequest)
         {
-            var t = new SoapRequest(Static.GetUriWeb(), Static.GetUriAction(), Static.GetNameSpaceSoap(), UserToken.token);
+            var request = new SoapRequest(CertificateManagementNames.SoapNamespace(), CertificateManagementNames.GetDeviceCertificateStatusOperation(), CertificateManagementNames.SoapPrefix(), UserToken.token);
 
-            return ((get_device_certificate_statusResponse)this.Invoke(t, typeof(get_device_certificate_statusResponse)));
+            return ((get_device_certificate_statusResponse)this.Invoke(request, typeof(get_device_certificate_statusResponse)));
         }
     }
 
