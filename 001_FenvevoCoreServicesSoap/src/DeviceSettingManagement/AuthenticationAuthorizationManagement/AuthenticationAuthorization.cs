@@ -33,7 +33,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_service_informationResponse get_service_information([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_service_informationRequest get_service_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.JobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.JobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             return (get_service_informationResponse)Invoke(request, typeof(get_service_informationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -42,8 +42,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_authentication_authorization_configurationResponse get_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_authentication_authorization_configurationRequest get_authentication_authorization_configurationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.GetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.TypeIdValue, get_authentication_authorization_configurationRequest.type);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, get_authentication_authorization_configurationRequest.type);
             return (get_authentication_authorization_configurationResponse)Invoke(request, typeof(get_authentication_authorization_configurationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -52,9 +52,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public set_authentication_authorization_configurationResponse set_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] set_authentication_authorization_configurationRequest set_authentication_authorization_configurationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.SetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.InformationIdValue, set_authentication_authorization_configurationRequest.information);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.TypeIdValue, set_authentication_authorization_configurationRequest.type);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, set_authentication_authorization_configurationRequest.information);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, set_authentication_authorization_configurationRequest.type);
             return (set_authentication_authorization_configurationResponse)Invoke(request, typeof(set_authentication_authorization_configurationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -63,9 +63,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public add_group_authorization_informationResponse add_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_PROPERTY_ENTRY[] add_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.AddGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_PROPERTY_ENTRY param in add_group_authorization_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
             return (add_group_authorization_informationResponse)Invoke(request, typeof(add_group_authorization_informationResponse));
         }
@@ -75,9 +75,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public update_group_authorization_informationResponse update_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY[] update_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.UpdateGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY param in update_group_authorization_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
             return (update_group_authorization_informationResponse)Invoke(request, typeof(update_group_authorization_informationResponse));
         }
@@ -87,9 +87,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public delete_group_authorization_informationResponse delete_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("group_id", IsNullable=false)] uint[] delete_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.DeleteGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (uint param in delete_group_authorization_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.GroupIdId, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, param);
             }
             return (delete_group_authorization_informationResponse)Invoke(request, typeof(delete_group_authorization_informationResponse));
         }
@@ -99,8 +99,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public search_group_authorization_information_by_group_idResponse search_group_authorization_information_by_group_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_group_authorization_information_by_group_idRequest search_group_authorization_information_by_group_idRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.SearchGroupAAJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.GroupIdId, search_group_authorization_information_by_group_idRequest.group_id);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchGroupAAJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, search_group_authorization_information_by_group_idRequest.group_id);
             return (search_group_authorization_information_by_group_idResponse)Invoke(request, typeof(search_group_authorization_information_by_group_idResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -109,7 +109,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_group_authorization_information_countResponse get_group_authorization_information_count([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_group_authorization_information_countRequest get_group_authorization_information_countRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.GetGroupAACntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAACntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             return (get_group_authorization_information_countResponse)Invoke(request, typeof(get_group_authorization_information_countResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -118,8 +118,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public create_group_authorization_information_enumerationResponse create_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_group_authorization_information_enumerationRequest create_group_authorization_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.CreateGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.NumberId, create_group_authorization_information_enumerationRequest.number);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_group_authorization_information_enumerationRequest.number);
             return (create_group_authorization_information_enumerationResponse)Invoke(request, typeof(create_group_authorization_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -128,8 +128,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_group_authorization_information_listResponse get_group_authorization_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_group_authorization_information_listRequest get_group_authorization_information_listRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.GetGroupAAListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.EnumerationId, get_group_authorization_information_listRequest.enumeration);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAAListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_group_authorization_information_listRequest.enumeration);
             return (get_group_authorization_information_listResponse)Invoke(request, typeof(get_group_authorization_information_listResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -138,8 +138,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public destroy_group_authorization_information_enumerationResponse destroy_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_group_authorization_information_enumerationRequest destroy_group_authorization_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.DestroyGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_group_authorization_information_enumerationRequest.enumeration);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroyGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_group_authorization_information_enumerationRequest.enumeration);
             return (destroy_group_authorization_information_enumerationResponse)Invoke(request, typeof(destroy_group_authorization_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -148,9 +148,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public add_simple_login_informationResponse add_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] add_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.AddSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in add_simple_login_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
             return (add_simple_login_informationResponse)Invoke(request, typeof(add_simple_login_informationResponse));
         }
@@ -160,9 +160,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public update_simple_login_informationResponse update_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] update_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.UpdateSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in update_simple_login_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
             return (update_simple_login_informationResponse)Invoke(request, typeof(update_simple_login_informationResponse));
         }
@@ -172,9 +172,9 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public delete_simple_login_informationResponse delete_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("id", IsNullable=false)] int[] delete_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.DeleteSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             foreach (int param in delete_simple_login_informationRequest) {
-                request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.IdId, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, param);
             }
             return (delete_simple_login_informationResponse)Invoke(request, typeof(delete_simple_login_informationResponse));
         }
@@ -184,8 +184,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public search_simple_login_information_by_idResponse search_simple_login_information_by_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_simple_login_information_by_idRequest search_simple_login_information_by_idRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.SearchSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.IdId, search_simple_login_information_by_idRequest.id);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, search_simple_login_information_by_idRequest.id);
             return (search_simple_login_information_by_idResponse)Invoke(request, typeof(search_simple_login_information_by_idResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -194,7 +194,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_simple_login_information_countResponse get_simple_login_information_count([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_simple_login_information_countRequest get_simple_login_information_countRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.GetSimpleLoginCntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginCntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
             return (get_simple_login_information_countResponse)Invoke(request, typeof(get_simple_login_information_countResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -203,8 +203,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public create_simple_login_information_enumerationResponse create_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_simple_login_information_enumerationRequest create_simple_login_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.CreateSimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.NumberId, create_simple_login_information_enumerationRequest.number);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateSimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_simple_login_information_enumerationRequest.number);
             return (create_simple_login_information_enumerationResponse)Invoke(request, typeof(create_simple_login_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -213,8 +213,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_simple_login_information_listResponse get_simple_login_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_simple_login_information_listRequest get_simple_login_information_listRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.GetSimpleLoginListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.EnumerationId, get_simple_login_information_listRequest.enumeration);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_simple_login_information_listRequest.enumeration);
             return (get_simple_login_information_listResponse)Invoke(request, typeof(get_simple_login_information_listResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -223,8 +223,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public destroy_simple_login_information_enumerationResponse destroy_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_simple_login_information_enumerationRequest destroy_simple_login_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.JobAContextIdValue, Strings.DestroySimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.JobAContextIdValue, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_simple_login_information_enumerationRequest.enumeration);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroySimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_simple_login_information_enumerationRequest.enumeration);
             return (destroy_simple_login_information_enumerationResponse)Invoke(request, typeof(destroy_simple_login_information_enumerationResponse));
         }
         int IAuthenticationAuthorizationSettingService.Timeout {

@@ -56,7 +56,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
     public static class Strings
     {
         public const string AuthenticationAuthorizationSettingServiceId = "setting/authentication_authorization_setting";
-        public const string JobAContextIdValue = AuthenticationAuthorizationSettingService.@namespace;
+        public const string ServiceNamespace = AuthenticationAuthorizationSettingService.@namespace;
         public const string NamespacePrefixValue = "ns1";
         public const string JobIdValue = "get_service_information";
         public const string GetAAConfigurationJobIdValue = "get_authentication_authorization_configuration";
