@@ -33,7 +33,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_service_informationResponse get_service_information([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_service_informationRequest get_service_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.JobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetServiceInformationOperation, Strings.NamespacePrefixValue, UserToken.token);
             return (get_service_informationResponse)Invoke(request, typeof(get_service_informationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -42,7 +42,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_authentication_authorization_configurationResponse get_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_authentication_authorization_configurationRequest get_authentication_authorization_configurationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetAAConfigurationOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, get_authentication_authorization_configurationRequest.type);
             return (get_authentication_authorization_configurationResponse)Invoke(request, typeof(get_authentication_authorization_configurationResponse));
         }
@@ -52,7 +52,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public set_authentication_authorization_configurationResponse set_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] set_authentication_authorization_configurationRequest set_authentication_authorization_configurationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SetAAConfigurationJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SetAAConfigurationOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, set_authentication_authorization_configurationRequest.information);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, set_authentication_authorization_configurationRequest.type);
             return (set_authentication_authorization_configurationResponse)Invoke(request, typeof(set_authentication_authorization_configurationResponse));
@@ -63,7 +63,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public add_group_authorization_informationResponse add_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_PROPERTY_ENTRY[] add_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_PROPERTY_ENTRY param in add_group_authorization_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
@@ -75,7 +75,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public update_group_authorization_informationResponse update_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY[] update_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY param in update_group_authorization_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
@@ -87,7 +87,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public delete_group_authorization_informationResponse delete_group_authorization_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("group_id", IsNullable=false)] uint[] delete_group_authorization_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteGroupAuthJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (uint param in delete_group_authorization_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, param);
             }
@@ -99,7 +99,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public search_group_authorization_information_by_group_idResponse search_group_authorization_information_by_group_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_group_authorization_information_by_group_idRequest search_group_authorization_information_by_group_idRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchGroupAAJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchGroupAAOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, search_group_authorization_information_by_group_idRequest.group_id);
             return (search_group_authorization_information_by_group_idResponse)Invoke(request, typeof(search_group_authorization_information_by_group_idResponse));
         }
@@ -109,7 +109,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_group_authorization_information_countResponse get_group_authorization_information_count([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_group_authorization_information_countRequest get_group_authorization_information_countRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAACntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAACntOperation, Strings.NamespacePrefixValue, UserToken.token);
             return (get_group_authorization_information_countResponse)Invoke(request, typeof(get_group_authorization_information_countResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -118,7 +118,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public create_group_authorization_information_enumerationResponse create_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_group_authorization_information_enumerationRequest create_group_authorization_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateGroupAAEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_group_authorization_information_enumerationRequest.number);
             return (create_group_authorization_information_enumerationResponse)Invoke(request, typeof(create_group_authorization_information_enumerationResponse));
         }
@@ -128,7 +128,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_group_authorization_information_listResponse get_group_authorization_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_group_authorization_information_listRequest get_group_authorization_information_listRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAAListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAAListOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_group_authorization_information_listRequest.enumeration);
             return (get_group_authorization_information_listResponse)Invoke(request, typeof(get_group_authorization_information_listResponse));
         }
@@ -138,7 +138,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public destroy_group_authorization_information_enumerationResponse destroy_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_group_authorization_information_enumerationRequest destroy_group_authorization_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroyGroupAAEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroyGroupAAEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_group_authorization_information_enumerationRequest.enumeration);
             return (destroy_group_authorization_information_enumerationResponse)Invoke(request, typeof(destroy_group_authorization_information_enumerationResponse));
         }
@@ -148,7 +148,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public add_simple_login_informationResponse add_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] add_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in add_simple_login_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
@@ -160,7 +160,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public update_simple_login_informationResponse update_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] update_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in update_simple_login_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
             }
@@ -172,7 +172,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public delete_simple_login_informationResponse delete_simple_login_information([System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("id", IsNullable=false)] int[] delete_simple_login_informationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (int param in delete_simple_login_informationRequest) {
                 request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, param);
             }
@@ -184,7 +184,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public search_simple_login_information_by_idResponse search_simple_login_information_by_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_simple_login_information_by_idRequest search_simple_login_information_by_idRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchSimpleLoginJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, search_simple_login_information_by_idRequest.id);
             return (search_simple_login_information_by_idResponse)Invoke(request, typeof(search_simple_login_information_by_idResponse));
         }
@@ -194,7 +194,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_simple_login_information_countResponse get_simple_login_information_count([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_simple_login_information_countRequest get_simple_login_information_countRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginCntJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginCntOperation, Strings.NamespacePrefixValue, UserToken.token);
             return (get_simple_login_information_countResponse)Invoke(request, typeof(get_simple_login_information_countResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -203,7 +203,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public create_simple_login_information_enumerationResponse create_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_simple_login_information_enumerationRequest create_simple_login_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateSimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateSimpleLoginEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_simple_login_information_enumerationRequest.number);
             return (create_simple_login_information_enumerationResponse)Invoke(request, typeof(create_simple_login_information_enumerationResponse));
         }
@@ -213,7 +213,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public get_simple_login_information_listResponse get_simple_login_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_simple_login_information_listRequest get_simple_login_information_listRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginListJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginListOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_simple_login_information_listRequest.enumeration);
             return (get_simple_login_information_listResponse)Invoke(request, typeof(get_simple_login_information_listResponse));
         }
@@ -223,7 +223,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
             "")]
         public destroy_simple_login_information_enumerationResponse destroy_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_simple_login_information_enumerationRequest destroy_simple_login_information_enumerationRequest) {
-            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroySimpleLoginEnumJobIdValue, Strings.NamespacePrefixValue, UserToken.token);
+            SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroySimpleLoginEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
             request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_simple_login_information_enumerationRequest.enumeration);
             return (destroy_simple_login_information_enumerationResponse)Invoke(request, typeof(destroy_simple_login_information_enumerationResponse));
         }
