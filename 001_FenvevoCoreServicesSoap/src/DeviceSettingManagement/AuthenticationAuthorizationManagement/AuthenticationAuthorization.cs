@@ -43,7 +43,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public get_authentication_authorization_configurationResponse get_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_authentication_authorization_configurationRequest get_authentication_authorization_configurationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetAAConfigurationOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, get_authentication_authorization_configurationRequest.type);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeElement, get_authentication_authorization_configurationRequest.type);
             return (get_authentication_authorization_configurationResponse)Invoke(request, typeof(get_authentication_authorization_configurationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -53,8 +53,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public set_authentication_authorization_configurationResponse set_authentication_authorization_configuration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] set_authentication_authorization_configurationRequest set_authentication_authorization_configurationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SetAAConfigurationOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, set_authentication_authorization_configurationRequest.information);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeIdValue, set_authentication_authorization_configurationRequest.type);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationElement, set_authentication_authorization_configurationRequest.information);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.TypeElement, set_authentication_authorization_configurationRequest.type);
             return (set_authentication_authorization_configurationResponse)Invoke(request, typeof(set_authentication_authorization_configurationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -65,7 +65,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_PROPERTY_ENTRY[] add_group_authorization_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_PROPERTY_ENTRY param in add_group_authorization_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationElement, param);
             }
             return (add_group_authorization_informationResponse)Invoke(request, typeof(add_group_authorization_informationResponse));
         }
@@ -77,7 +77,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY[] update_group_authorization_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (GROUP_AUTHORIZATION_INFORMATION_UPDATE_ENTRY param in update_group_authorization_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationElement, param);
             }
             return (update_group_authorization_informationResponse)Invoke(request, typeof(update_group_authorization_informationResponse));
         }
@@ -89,7 +89,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("group_id", IsNullable=false)] uint[] delete_group_authorization_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteGroupAuthOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (uint param in delete_group_authorization_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdElement, param);
             }
             return (delete_group_authorization_informationResponse)Invoke(request, typeof(delete_group_authorization_informationResponse));
         }
@@ -100,7 +100,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public search_group_authorization_information_by_group_idResponse search_group_authorization_information_by_group_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_group_authorization_information_by_group_idRequest search_group_authorization_information_by_group_idRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchGroupAAOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdId, search_group_authorization_information_by_group_idRequest.group_id);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.GroupIdElement, search_group_authorization_information_by_group_idRequest.group_id);
             return (search_group_authorization_information_by_group_idResponse)Invoke(request, typeof(search_group_authorization_information_by_group_idResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -119,7 +119,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public create_group_authorization_information_enumerationResponse create_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_group_authorization_information_enumerationRequest create_group_authorization_information_enumerationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateGroupAAEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_group_authorization_information_enumerationRequest.number);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberElement, create_group_authorization_information_enumerationRequest.number);
             return (create_group_authorization_information_enumerationResponse)Invoke(request, typeof(create_group_authorization_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -129,7 +129,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public get_group_authorization_information_listResponse get_group_authorization_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_group_authorization_information_listRequest get_group_authorization_information_listRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetGroupAAListOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_group_authorization_information_listRequest.enumeration);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationElement, get_group_authorization_information_listRequest.enumeration);
             return (get_group_authorization_information_listResponse)Invoke(request, typeof(get_group_authorization_information_listResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -139,7 +139,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public destroy_group_authorization_information_enumerationResponse destroy_group_authorization_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_group_authorization_information_enumerationRequest destroy_group_authorization_information_enumerationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroyGroupAAEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_group_authorization_information_enumerationRequest.enumeration);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationElement, destroy_group_authorization_information_enumerationRequest.enumeration);
             return (destroy_group_authorization_information_enumerationResponse)Invoke(request, typeof(destroy_group_authorization_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -150,7 +150,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] add_simple_login_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.AddSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in add_simple_login_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationElement, param);
             }
             return (add_simple_login_informationResponse)Invoke(request, typeof(add_simple_login_informationResponse));
         }
@@ -162,7 +162,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("information", IsNullable=false)] SIMPLE_LOGIN_INFORMATION_ENTRY[] update_simple_login_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.UpdateSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (SIMPLE_LOGIN_INFORMATION_ENTRY param in update_simple_login_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationIdValue, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.InformationElement, param);
             }
             return (update_simple_login_informationResponse)Invoke(request, typeof(update_simple_login_informationResponse));
         }
@@ -174,7 +174,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
                 "")] [System.Xml.Serialization.XmlArrayItemAttribute("id", IsNullable=false)] int[] delete_simple_login_informationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DeleteSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
             foreach (int param in delete_simple_login_informationRequest) {
-                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, param);
+                request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdElement, param);
             }
             return (delete_simple_login_informationResponse)Invoke(request, typeof(delete_simple_login_informationResponse));
         }
@@ -185,7 +185,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public search_simple_login_information_by_idResponse search_simple_login_information_by_id([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] search_simple_login_information_by_idRequest search_simple_login_information_by_idRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.SearchSimpleLoginOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdId, search_simple_login_information_by_idRequest.id);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.IdElement, search_simple_login_information_by_idRequest.id);
             return (search_simple_login_information_by_idResponse)Invoke(request, typeof(search_simple_login_information_by_idResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -204,7 +204,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public create_simple_login_information_enumerationResponse create_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] create_simple_login_information_enumerationRequest create_simple_login_information_enumerationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.CreateSimpleLoginEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberId, create_simple_login_information_enumerationRequest.number);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.NumberElement, create_simple_login_information_enumerationRequest.number);
             return (create_simple_login_information_enumerationResponse)Invoke(request, typeof(create_simple_login_information_enumerationResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -214,7 +214,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public get_simple_login_information_listResponse get_simple_login_information_list([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] get_simple_login_information_listRequest get_simple_login_information_listRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.GetSimpleLoginListOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, get_simple_login_information_listRequest.enumeration);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationElement, get_simple_login_information_listRequest.enumeration);
             return (get_simple_login_information_listResponse)Invoke(request, typeof(get_simple_login_information_listResponse));
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_settin" +
@@ -224,7 +224,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public destroy_simple_login_information_enumerationResponse destroy_simple_login_information_enumeration([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.devicevendor.example/ws/dev-wsdl/setting/authentication_authorization_setting" +
                 "")] destroy_simple_login_information_enumerationRequest destroy_simple_login_information_enumerationRequest) {
             SoapRequest request = new SoapRequest(Strings.ServiceNamespace, Strings.DestroySimpleLoginEnumOperation, Strings.NamespacePrefixValue, UserToken.token);
-            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationId, destroy_simple_login_information_enumerationRequest.enumeration);
+            request.addParam(Strings.ServiceNamespace, Strings.NamespacePrefixValue, Strings.EnumerationElement, destroy_simple_login_information_enumerationRequest.enumeration);
             return (destroy_simple_login_information_enumerationResponse)Invoke(request, typeof(destroy_simple_login_information_enumerationResponse));
         }
         int IAuthenticationAuthorizationSettingService.Timeout {

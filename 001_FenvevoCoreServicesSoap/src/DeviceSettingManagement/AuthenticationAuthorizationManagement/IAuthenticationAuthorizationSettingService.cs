@@ -77,11 +77,11 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.AuthenticationAutho
         public const string CreateSimpleLoginEnumOperation = "create_simple_login_information_enumeration";
         public const string GetSimpleLoginListOperation = "get_simple_login_information_list";
         public const string DestroySimpleLoginEnumOperation = "destroy_simple_login_information_enumeration";
-        public const string TypeIdValue = "type";
-        public const string InformationIdValue = "information";
-        public const string GroupIdId = "group_id";
-        public const string IdId = "id";
-        public const string NumberId = "number";
-        public const string EnumerationId = "enumeration";
+        public const string TypeElement = "type";
+        public const string InformationElement = "information";
+        public const string GroupIdElement = "group_id";
+        public const string IdElement = "id";
+        public const string NumberElement = "number";
+        public const string EnumerationElement = "enumeration";
     }
 }
