@@ -64,29 +64,29 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
             var request = new SoapRequest(@namespace, WsdlNames.GetPrepareDownloadingDataOperation(), nsp, UserToken.token);
             if ((prepare_downloading_dataRequest.bates_stamp != null))
             {
-                request.addParam(@namespace, nsp, WsdlNames.GetBatesStampParameter(), (object)prepare_downloading_dataRequest.bates_stamp);
+                request.addParam(@namespace, nsp, WsdlNames.GetBatesStampParameter(), prepare_downloading_dataRequest.bates_stamp);
             }
-            request.addParam(@namespace, nsp, WsdlNames.GetColorSelectionParameter(), (object)prepare_downloading_dataRequest.color_selection);
+            request.addParam(@namespace, nsp, WsdlNames.GetColorSelectionParameter(), prepare_downloading_dataRequest.color_selection);
             if ((prepare_downloading_dataRequest.encrypt_pdf != null))
             {
-                request.addParam(@namespace, nsp, WsdlNames.GetEncryptPdfParameter(), (object)prepare_downloading_dataRequest.encrypt_pdf);
+                request.addParam(@namespace, nsp, WsdlNames.GetEncryptPdfParameter(), prepare_downloading_dataRequest.encrypt_pdf);
             }
-            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_downloading_dataRequest.file_name);
-            request.addParam(@namespace, nsp, WsdlNames.GetFileSeparationParameter(), (object)prepare_downloading_dataRequest.file_separation);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), prepare_downloading_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileSeparationParameter(), prepare_downloading_dataRequest.file_separation);
             if ((prepare_downloading_dataRequest.high_compression_pdf_qualitySpecified == true))
             {
-                request.addParam(@namespace, nsp, WsdlNames.GetHighCompressionPdfQualityParameter(), (object)prepare_downloading_dataRequest.high_compression_pdf_quality);
+                request.addParam(@namespace, nsp, WsdlNames.GetHighCompressionPdfQualityParameter(), prepare_downloading_dataRequest.high_compression_pdf_quality);
             }
-            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_downloading_dataRequest.identification_information);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), prepare_downloading_dataRequest.identification_information);
             if ((prepare_downloading_dataRequest.image_compress_levelSpecified == true))
             {
-                request.addParam(@namespace, nsp, WsdlNames.GetImageCompressLevelParameter(), (object)prepare_downloading_dataRequest.image_compress_level);
+                request.addParam(@namespace, nsp, WsdlNames.GetImageCompressLevelParameter(), prepare_downloading_dataRequest.image_compress_level);
             }
             if ((prepare_downloading_dataRequest.pdf_typeSpecified == true))
             {
-                request.addParam(@namespace, nsp, WsdlNames.GetPdfTypeParameter(), (object)prepare_downloading_dataRequest.pdf_type);
+                request.addParam(@namespace, nsp, WsdlNames.GetPdfTypeParameter(), prepare_downloading_dataRequest.pdf_type);
             }
-            request.addParam(@namespace, nsp, WsdlNames.GetTypeParameter(), (object)prepare_downloading_dataRequest.type);
+            request.addParam(@namespace, nsp, WsdlNames.GetTypeParameter(), prepare_downloading_dataRequest.type);
 
             // Invoke Request, pass the user request
             return (prepare_downloading_dataResponse)Invoke(request, typeof(prepare_downloading_dataResponse));
@@ -99,7 +99,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public start_downloading_dataResponse start_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_downloading_dataRequest start_downloading_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetStartDownloadingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_downloading_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), start_downloading_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             var response = (start_downloading_dataResponse)Invoke(request, typeof(start_downloading_dataResponse));
@@ -124,7 +124,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public cancel_downloading_dataResponse cancel_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_downloading_dataRequest cancel_downloading_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetCancelDownloadingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_downloading_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), cancel_downloading_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_downloading_dataResponse)Invoke(request, typeof(cancel_downloading_dataResponse));
@@ -149,9 +149,9 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public prepare_printing_dataResponse prepare_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_printing_dataRequest prepare_printing_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetPreparePrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetBoxPrintSettingParameter(), (object)prepare_printing_dataRequest.box_print_setting);
-            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_printing_dataRequest.file_name);
-            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_printing_dataRequest.identification_information);
+            request.addParam(@namespace, nsp, WsdlNames.GetBoxPrintSettingParameter(), prepare_printing_dataRequest.box_print_setting);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), prepare_printing_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), prepare_printing_dataRequest.identification_information);
 
             // Invoke Request, pass the user request
             return (prepare_printing_dataResponse)Invoke(request, typeof(prepare_printing_dataResponse));
@@ -164,7 +164,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public start_printing_dataResponse start_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_printing_dataRequest start_printing_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetStartPrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_printing_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), start_printing_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (start_printing_dataResponse)Invoke(request, typeof(start_printing_dataResponse));
@@ -177,7 +177,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public cancel_printing_dataResponse cancel_printing_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_printing_dataRequest cancel_printing_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetCancelPrintingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_printing_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), cancel_printing_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_printing_dataResponse)Invoke(request, typeof(cancel_printing_dataResponse));
@@ -202,9 +202,9 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public prepare_sending_dataResponse prepare_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_sending_dataRequest prepare_sending_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetPrepareSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetBoxSendSettingParameter(), (object)prepare_sending_dataRequest.box_send_setting);
-            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), (object)prepare_sending_dataRequest.file_name);
-            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), (object)prepare_sending_dataRequest.identification_information);
+            request.addParam(@namespace, nsp, WsdlNames.GetBoxSendSettingParameter(), prepare_sending_dataRequest.box_send_setting);
+            request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), prepare_sending_dataRequest.file_name);
+            request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), prepare_sending_dataRequest.identification_information);
 
             // Invoke Request, pass the user request
             return (prepare_sending_dataResponse)Invoke(request, typeof(prepare_sending_dataResponse));
@@ -217,7 +217,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public start_sending_dataResponse start_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] start_sending_dataRequest start_sending_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetStartSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)start_sending_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), start_sending_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (start_sending_dataResponse)Invoke(request, typeof(start_sending_dataResponse));
@@ -230,7 +230,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public cancel_sending_dataResponse cancel_sending_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] cancel_sending_dataRequest cancel_sending_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetCancelSendingDataOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), (object)cancel_sending_dataRequest.operation_id);
+            request.addParam(@namespace, nsp, WsdlNames.GetOperationIdParameter(), cancel_sending_dataRequest.operation_id);
 
             // Invoke Request, pass the user request
             return (cancel_sending_dataResponse)Invoke(request, typeof(cancel_sending_dataResponse));
@@ -255,7 +255,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public digital_sign_password_confirmationResponse digital_sign_password_confirmation([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation/")] digital_sign_password_confirmationRequest digital_sign_password_confirmationRequestMsg) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetDigitalSignPasswordConfirmationOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetPasswordParameter(), (object)digital_sign_password_confirmationRequestMsg.password);
+            request.addParam(@namespace, nsp, WsdlNames.GetPasswordParameter(), digital_sign_password_confirmationRequestMsg.password);
 
             // Invoke Request, pass the user request
             return (digital_sign_password_confirmationResponse)Invoke(request, typeof(digital_sign_password_confirmationResponse));
