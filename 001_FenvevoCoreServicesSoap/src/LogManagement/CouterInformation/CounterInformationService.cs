@@ -61,7 +61,7 @@ namespace Fenvevo.Core.Services.Soap.LogManagement.CouterInformation
         public get_counterResponse get_counter([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/log/counter_information")] get_counterRequest get_counterRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetCounterOperation(), nsp, UserToken.token);
-            request.addParam(@namespace, nsp, WsdlNames.GetCounterTypeParameter(), (object)get_counterRequest.counter_type);
+            request.addParam(@namespace, nsp, WsdlNames.GetCounterTypeParameter(), get_counterRequest.counter_type);
 
             // Invoke Request, pass the user request
             return (get_counterResponse)Invoke(request, typeof(get_counterResponse));
