@@ -62,27 +62,27 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
         public prepare_downloading_dataResponse prepare_downloading_data([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")] prepare_downloading_dataRequest prepare_downloading_dataRequest) {
             // Creating Request
             var request = new SoapRequest(@namespace, WsdlNames.GetPrepareDownloadingDataOperation(), nsp, UserToken.token);
-            if ((prepare_downloading_dataRequest.bates_stamp != null))
+            if (prepare_downloading_dataRequest.bates_stamp != null)
             {
                 request.addParam(@namespace, nsp, WsdlNames.GetBatesStampParameter(), prepare_downloading_dataRequest.bates_stamp);
             }
             request.addParam(@namespace, nsp, WsdlNames.GetColorSelectionParameter(), prepare_downloading_dataRequest.color_selection);
-            if ((prepare_downloading_dataRequest.encrypt_pdf != null))
+            if (prepare_downloading_dataRequest.encrypt_pdf != null)
             {
                 request.addParam(@namespace, nsp, WsdlNames.GetEncryptPdfParameter(), prepare_downloading_dataRequest.encrypt_pdf);
             }
             request.addParam(@namespace, nsp, WsdlNames.GetFileNameParameter(), prepare_downloading_dataRequest.file_name);
             request.addParam(@namespace, nsp, WsdlNames.GetFileSeparationParameter(), prepare_downloading_dataRequest.file_separation);
-            if ((prepare_downloading_dataRequest.high_compression_pdf_qualitySpecified == true))
+            if (prepare_downloading_dataRequest.high_compression_pdf_qualitySpecified)
             {
                 request.addParam(@namespace, nsp, WsdlNames.GetHighCompressionPdfQualityParameter(), prepare_downloading_dataRequest.high_compression_pdf_quality);
             }
             request.addParam(@namespace, nsp, WsdlNames.GetIdentificationInformationParameter(), prepare_downloading_dataRequest.identification_information);
-            if ((prepare_downloading_dataRequest.image_compress_levelSpecified == true))
+            if (prepare_downloading_dataRequest.image_compress_levelSpecified)
             {
                 request.addParam(@namespace, nsp, WsdlNames.GetImageCompressLevelParameter(), prepare_downloading_dataRequest.image_compress_level);
             }
-            if ((prepare_downloading_dataRequest.pdf_typeSpecified == true))
+            if (prepare_downloading_dataRequest.pdf_typeSpecified)
             {
                 request.addParam(@namespace, nsp, WsdlNames.GetPdfTypeParameter(), prepare_downloading_dataRequest.pdf_type);
             }
@@ -104,7 +104,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
             // Invoke Request, pass the user request
             var response = (start_downloading_dataResponse)Invoke(request, typeof(start_downloading_dataResponse));
             // This method returns file from the message part, might not be first part.
-            if((response.data != null && response.data.binary_data != null))
+            if (response.data != null && response.data.binary_data != null)
             {
                 foreach (KeyValuePair<string, byte[]> part in MessageParts)
                 {
