@@ -29,9 +29,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.JobStatusManagement
                 return userToken;
             }
             set {
-                {
-                    userToken = value;
-                }
+                userToken = value;
             }
         }
 
