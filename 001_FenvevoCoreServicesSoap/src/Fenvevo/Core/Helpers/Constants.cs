@@ -10,7 +10,7 @@ namespace Fenvevo.Core.Helpers
             public const string LogInformationService = "log/log_information";
         }
 
-        public static class LogInformationMethodNames
+        public static class LogInformationNamespaces
         {
             public const string LOG_INFORMATION = "http://www.jalrovikmita.com/ws/km-wsdl/log/log_information";
         }
